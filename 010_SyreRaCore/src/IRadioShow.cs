@@ -1,0 +1,12 @@
+namespace SyreRa.Core
+{
+    /// <summary>
+    /// One programme guide entry.
+    /// </summary>
+    public interface IRadioShow
+    {
+        string Title { get; }
+        string Broadcaster { get; }
+        string CoverUrl { get; }
+    }
+}

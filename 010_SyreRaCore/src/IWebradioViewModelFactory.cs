@@ -1,0 +1,10 @@
+namespace SyreRa.Core
+{
+    /// <summary>
+    /// Builds a station view model from a station and the show data chosen for it.
+    /// </summary>
+    public interface IWebradioViewModelFactory
+    {
+        WebradioViewModel MakeWebradioViewModel(IWebradio radio, string showId, string title, string coverUrl);
+    }
+}

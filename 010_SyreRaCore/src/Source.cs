@@ -1,0 +1,13 @@
+namespace SyreRa.Core
+{
+    /// <summary>
+    /// Origin of a song; Unknown is the default value.
+    /// </summary>
+    public enum Source
+    {
+        Unknown,
+        Radio,
+        WebRadio,
+        Replay
+    }
+}
