@@ -1,5 +1,4 @@
 using System;
-using PelnoLia.Framework.Device;
 using System.Threading.Tasks;
 using Acr.Settings;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using PelnoLia.Framework.Device;
 
 namespace PelnoLia.Framework.Caching
 {

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Linq.Expressions;
 using Autofac;
 using Autofac.Core;
+using Autofac.Builder;
 using System.Collections.Generic;
 
 namespace PelnoLia.Framework.Core

@@ -49,7 +49,7 @@ namespace PelnoLia.Framework.Core
     }
 
     /// <summary>
-    /// Separate from the DependencyInjection type of the same name; its message includes the
+    /// Thrown by AutofacInjector for a type the container cannot resolve; its message includes the
     /// unresolved type name.
     /// </summary>
     public class ResolveNotRegisteredException : Exception

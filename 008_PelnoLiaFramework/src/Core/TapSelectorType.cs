@@ -6,6 +6,10 @@ namespace PelnoLia.Framework.Core
     public enum TapSelectorType
     {
         Label = 0,
-        Image = 1
+        Image = 1,
+        None,
+        NonSelectable,
+        Push,
+        Drilldown
     }
 }

@@ -59,10 +59,4 @@ namespace PelnoLia.Framework.DependencyInjection
 		}
 	}
 
-	public class ResolveNotRegisteredException : Exception
-	{
-		public ResolveNotRegisteredException(Exception ex, string message = "Resolve Not Registered") : base(message, ex)
-		{
-		}
-	}
 }

@@ -37,7 +37,7 @@ namespace PelnoLia.Framework.Translation
         {
             // Returns the saved value unchecked, so it can name an unsupported language;
             // SelectLanguage applies the fallbacks.
-            return cache.GetObjectForKey<string>(Translator.SelectedLanguageKey);
+            return cache.GetObjectForKey<string>(SelectedLanguageKey);
         }
         protected override void UpdateLanguage(string newLanguage)
         {

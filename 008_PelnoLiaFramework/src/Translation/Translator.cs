@@ -4,7 +4,6 @@ using System.Linq;
 using System.Reflection;
 using PelnoLia.Framework.DependencyInjection;
 using PelnoLia.Framework.Caching;
-using PelnoLia.Framework.Device;
 using PelnoLia.Framework.Translation;
 
 namespace PelnoLia.Framework.Translation

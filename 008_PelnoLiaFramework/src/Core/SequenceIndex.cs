@@ -1,13 +1,13 @@
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 
-namespace PelnoLia.Framework.Core
+namespace PelnoLia.Framework.Core.Videos
 {
     /// <summary>
     /// Order of the daily content sequence; the members have implicit values from 0 in declaration
     /// order.
     /// </summary>
-    internal enum Sequencetitles
+    public enum SequenceIndex
     {
         GoodMorning,
         Horoscope,
