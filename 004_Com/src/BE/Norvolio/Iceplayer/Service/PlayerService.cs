@@ -7,7 +7,7 @@ using Java.Interop;
 namespace Be.Norvolio.IcePlayer.Service {
 	// Metadata.xml XPath class reference: path="/api/package[@name='be.norvolio.iceplayer.service']/class[@name='PlayerService']"
 	[global::Android.Runtime.Register ("be/norvolio/iceplayer/service/PlayerService", DoNotGenerateAcw=true)]
-	public class PlayerService : global::Android.App.Service, global::IcePlayer.IListener, global::Com.Google.Android.Exoplayer.Util.ManifestFetcher.IManifestCallback, global::IMetadataListener {
+	public class PlayerService : global::Android.App.Service, global::IcePlayer.IListener, global::Com.Google.Android.Exoplayer.Util.ManifestFetcher.IManifestCallback, global::Be.Norvolio.IcePlayer.Service.IMetadataListener {
 		/// <summary>
 		/// Intent actions, extra keys and message codes are matched by value on the Java side, so
 		/// they must stay identical to the service's constants.

@@ -1,0 +1,38 @@
+// Stand-in for Mono.Android's android.content types the bindings name (peers only: no Java behind them).
+using System;
+using Android.Runtime;
+
+namespace Android.Content {
+
+	[Register ("android/content/Context", DoNotGenerateAcw = true)]
+	public class Context : Java.Lang.Object {
+		public Context (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+
+	[Register ("android/content/ContextWrapper", DoNotGenerateAcw = true)]
+	public class ContextWrapper : Context {
+		public ContextWrapper (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+
+	[Register ("android/content/Intent", DoNotGenerateAcw = true)]
+	public class Intent : Java.Lang.Object {
+		public Intent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+
+	[Register ("android/content/SharedPreferences", "", "Android.Content.ISharedPreferencesInvoker")]
+	public interface ISharedPreferences : IJavaObject {
+	}
+
+	[Register ("android/content/SharedPreferences", DoNotGenerateAcw = true)]
+	internal sealed class ISharedPreferencesInvoker : Java.Lang.Object, ISharedPreferences {
+		public ISharedPreferencesInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+	}
+}

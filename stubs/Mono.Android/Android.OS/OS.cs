@@ -1,0 +1,24 @@
+// Stand-in for Mono.Android's android.os types the bindings name (peers only: no Java behind them).
+using System;
+using Android.Runtime;
+
+namespace Android.OS {
+
+	[Register ("android/os/Looper", DoNotGenerateAcw = true)]
+	public sealed class Looper : Java.Lang.Object {
+		public Looper (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+
+	[Register ("android/os/IBinder", "", "Android.OS.IBinderInvoker")]
+	public interface IBinder : IJavaObject {
+	}
+
+	[Register ("android/os/IBinder", DoNotGenerateAcw = true)]
+	internal sealed class IBinderInvoker : Java.Lang.Object, IBinder {
+		public IBinderInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+	}
+}
