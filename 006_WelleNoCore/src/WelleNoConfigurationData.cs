@@ -7,7 +7,7 @@ namespace WelleNo.Core
     /// </summary>
     public class WelleNoConfigurationData : IAppConfigurationData
     {
-        public string ConfigUrl => "https://www.radio-station.example/mobile/config_app.json";
+        public string ConfigUrl => System.Environment.GetEnvironmentVariable("WELLENO_CONFIG_URL") ?? "https://www.radio-station.example/mobile/config_app.json";
 
         public string FirstRadio => "welleno";
 
@@ -82,6 +82,6 @@ namespace WelleNo.Core
         /// FirstRadio names the "welleno" key in the JSON, while this property gives the enum
         /// value for the same default station.
         /// </summary>
-        public RadioSelection DefaultRadio => RadioSelection.FeelGood;
+        public RadioSelection DefaultRadio => RadioSelection.WelleNo;
     }
 }

@@ -27,7 +27,7 @@ namespace WelleNo.Core
 
         private IRadioViewModel MakeAudioFeelGoodViewModel(IRadioShow show)
         {
-            return RadioViewModelFactory.MakeRadioViewModel(selection: RadioSelection.FeelGood,
+            return RadioViewModelFactory.MakeRadioViewModel(selection: RadioSelection.WelleNo,
                 styles: Styles,
                 titleEmission: show?.Title,
                 presenter: show?.Broadcaster,
@@ -44,7 +44,7 @@ namespace WelleNo.Core
         /// </summary>
         private IRadioViewModel MakeVideoFeelGoodViewModel()
         {
-            return RadioViewModelFactory.MakeRadioViewModel(selection: RadioSelection.FeelGood,
+            return RadioViewModelFactory.MakeRadioViewModel(selection: RadioSelection.WelleNo,
                 styles: Styles,
                 titleEmission: null,
                 presenter: null,
@@ -59,7 +59,7 @@ namespace WelleNo.Core
         /// All dependencies go straight to the base class; this subclass only changes how the radio
         /// list is built.
         /// </summary>
-        public WelleNoRadioSelectorViewModel(IRadioViewModelFactory radioViewModelFactory, IRadioEpgRequest feelGoodEpgRequest, RadioSelectorViewModel.Settings settings, ITimeProvider timeProvider, IRTLStyles styles, ITorreLor translations, IEpgManager epgManager, WebRadio.API.IRadiosAPI radiosAPI, IPlayerManager playerManager, ICIMAudienceManager audienceManager, IRTLAnalytics analytics, ICIMStreamManager streamManager) : base(radioViewModelFactory, feelGoodEpgRequest, settings, timeProvider, styles, translations, epgManager, radiosAPI, playerManager, audienceManager, analytics, streamManager)
+        public WelleNoRadioSelectorViewModel(IRadioViewModelFactory radioViewModelFactory, IRadioEpgRequest feelGoodEpgRequest, RadioSelectorViewModel.Settings settings, ITimeProvider timeProvider, IRTLStyles styles, ITorreLor translations, IEpgManager epgManager, SyreRa.Core.WebRadio.API.IRadiosAPI radiosAPI, IPlayerManager playerManager, ICIMAudienceManager audienceManager, IRTLAnalytics analytics, ICIMStreamManager streamManager) : base(radioViewModelFactory, feelGoodEpgRequest, settings, timeProvider, styles, translations, epgManager, radiosAPI, playerManager, audienceManager, analytics, streamManager)
         {
         }
     }

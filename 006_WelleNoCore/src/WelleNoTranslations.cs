@@ -93,6 +93,7 @@ namespace WelleNo.Core
 		public string Messages_Email_Terms_Text => "<Terms>";
 		public string Messages_Email_Terms_Link => "<Link>";
 		public string Messages_Email_ChooseRecipient => "<Choose Recipients>";
+		public string Media_Webradios_Title => "Webradios";
 
 		/// <summary>
 		/// These three return an empty string in every language.

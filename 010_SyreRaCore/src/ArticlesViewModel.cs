@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using PelnoLia.Framework.Core;
-using PelnoLia.Framework.Extensions;
-using static PelnoLia.Framework.Connectivity.WebRequestHolder;
 
 namespace SyreRa.Core
 {
@@ -40,7 +38,7 @@ namespace SyreRa.Core
 		#region IRTLTabViewModel implementation
 		public string NoDataText
 		{
-			get { return _translations.Common_No_Data; }
+			get { return _translations.Common_Error_No_Data; }
 		}
 		#endregion
 

@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using Newtonsoft.Json;
-using PelnoLia.Framework.Services;
 using PelnoLia.Framework.Core;
 using PelnoLia.Framework.Colors;
-using PelnoLia.Framework.Extensions;
 
 namespace SyreRa.Core
 {

@@ -1,8 +1,6 @@
 using System;
 using PelnoLia.Framework.Social;
-using PelnoLia.Framework.Toast;
 using PelnoLia.Framework.Core;
-using PelnoLia.Framework.Extensions;
 
 namespace SyreRa.Core
 {

@@ -32,6 +32,6 @@ namespace SyreRa.Core
     /// </summary>
     public interface IRadioViewModelFactory
     {
-        IRadioViewModel MakeRadioViewModel(RadioSelection radio, IRTLStyles styles, string title, string broadcaster, string coverUrl, string videoUrl, string name, string color, bool isVideo);
+        IRadioViewModel MakeRadioViewModel(RadioSelection selection, IRTLStyles styles, string titleEmission, string presenter, string imageUrl, string videoUrl, string titleChaine, string backgroundColor, bool isVideo);
     }
 }

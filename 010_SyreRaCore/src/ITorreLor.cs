@@ -86,6 +86,7 @@ namespace SyreRa.Core
         /// This key does not follow the Area_Subject pattern of the others.
         /// </summary>
         string ReplayMainHeaderTitle { get; }
+        string Media_Webradios_Title { get; }
     }
 
 }

@@ -5,6 +5,6 @@ namespace SyreRa.Core
     /// </summary>
     public interface IWebradioViewModelFactory
     {
-        WebradioViewModel MakeWebradioViewModel(IWebradio radio, string showId, string title, string coverUrl);
+        WebRadioViewModel MakeWebradioViewModel(IWebradio radio, string showId, string title, string coverUrl);
     }
 }

@@ -6,9 +6,9 @@ namespace SyreRa.Core
     /// <summary>
     /// Page listing the stations; SelectRadio takes an index into Items.
     /// </summary>
-    public interface IWebradiosViewModel : IPageViewModel, IHasItems<IWebradioViewModel>, ILoadableViewModel
+    public interface IWebradiosViewModel : IPageViewModel, IHasItems<IWebRadioViewModel>, ILoadableViewModel
     {
-        IList<IWebradioViewModel> Items { get; }
+        IList<IWebRadioViewModel> Items { get; }
         string NoDataText { get; }
 
         void SelectRadio(int index);

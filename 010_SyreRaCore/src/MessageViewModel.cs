@@ -1,6 +1,5 @@
 using System;
 using PelnoLia.Framework.Core;
-using PelnoLia.Framework.Extensions;
 
 namespace SyreRa.Core
 {

@@ -5,7 +5,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using PelnoLia.Framework.Core;
 using PelnoLia.Framework.Core.Source.IO;
-using SyreRa.Core.Model.Ads;
 using SyreRa.Core.WebRadio.API;
 using SyreRa.Core.WebRadio.Model;
 using Microsoft.AppCenter.Crashes;

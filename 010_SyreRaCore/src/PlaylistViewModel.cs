@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using PelnoLia.Framework.Support;
 
 namespace SyreRa.Core
 {

@@ -2,7 +2,6 @@ using SyreRa.Core;
 using PelnoLia.Framework.Core;
 using System;
 using System.Globalization;
-using static PelnoLia.Framework.Core.StringExtensions;
 
 namespace SyreRa.Core
 {

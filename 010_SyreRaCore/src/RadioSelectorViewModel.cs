@@ -1,6 +1,5 @@
 using PelnoLia.Framework.Core;
 using PelnoLia.Framework.DependencyInjection;
-using PelnoLia.Framework.Support;
 using SyreRa.Core;
 using SyreRa.Core.WebRadio.API;
 using SyreRa.Core.WebRadio.Model;

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 
 namespace SyreRa.Core
@@ -13,5 +14,10 @@ namespace SyreRa.Core
             (str == null)
                 ? Enumerable.Empty<string>()
                 : str.Trim().Split(separator).Select(substr => substr.Trim());
+
+        /// <summary>
+        /// Capitalises each word in the current culture, e.g. "message non envoyé" gives "Message Non Envoyé".
+        /// </summary>
+        public static string ToTitleCase(this string str) => CultureInfo.CurrentCulture.TextInfo.ToTitleCase(str);
     }
 }

@@ -20,7 +20,7 @@ namespace SyreRa.Core
 
         public System.Action<IPageViewModel> PageDataChanged { get; set; }
 
-        public string NoDataText => _translations.Common_No_Data;
+        public string NoDataText => _translations.Common_Error_No_Data;
         public string Title => _translations.News_Twitter_Title;
 
         public string Accessory => string.Empty;

@@ -1,5 +1,4 @@
 using PelnoLia.Framework.DependencyInjection;
-using PelnoLia.Framework.MediaPlayerHolder;
 
 namespace SyreRa.Core
 {
@@ -10,14 +9,11 @@ namespace SyreRa.Core
 		/// Builds a web radio view model with its services resolved from the container; the given
 		/// title gets an "X" prefix, so "Live" is shown as "XLive".
 		/// </summary>
-		public WebradioViewModel MakeWebradioViewModel(IWebradio radio, string showId, string title, string coverUrl)
+		public WebRadioViewModel MakeWebradioViewModel(IWebradio radio, string showId, string title, string coverUrl)
 		{
-			return new WebradioViewModel(Dependency.Instance.Resolve<IPlayerManager>(), Dependency.Instance.Resolve<IVideoShowDetailsRequest>(), Dependency.Instance.Resolve<IPodcastViewModelFactory>(), Dependency.Instance.Resolve<IRTLStyles>(), Dependency.Instance.Resolve<ITorreLor>())
+			return new WebRadioViewModel((WebRadio.Model.WebRadio)radio, Dependency.Instance.Resolve<IPlayerManager>(), Dependency.Instance.Resolve<ITorreLor>(), Dependency.Instance.Resolve<ICIMAudienceManager>(), Dependency.Instance.Resolve<IRTLStyles>())
 		{
-			WebRadio = radio,
-			ShowId = showId,
-			Title = "X" + title,
-			CoverUrl = coverUrl
+			Title = "X" + title
 		};
 		}
 		#endregion

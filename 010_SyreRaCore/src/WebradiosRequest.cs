@@ -14,7 +14,7 @@ namespace SyreRa.Core
         public ISettings Settings;
         public ISimpleHttpClient HttpClient;
 
-        const string API_URL = "https://api.radio-platform.example/station/";
+        static string API_URL => System.Environment.GetEnvironmentVariable("WEBRADIO_API_URL") ?? "https://api.radio-platform.example/station/";
         const string PATH = "radios?filter=station-radio";
 
         public WebradiosRequest(ISimpleHttpClient httpClient, ISettings settings)
@@ -31,45 +31,8 @@ namespace SyreRa.Core
         /// JSON shape of one station; ShowId, Title, CoverUrl and IsReplay carry no JsonProperty
         /// names and are filled in by code after deserialization.
         /// </summary>
-        public class Webradio : IWebradio
+        public class Webradio : WebRadio.Model.WebRadio, IWebradio
         {
-            [JsonProperty("id")]
-            public int ID { get; set; }
-
-            /// <summary>
-            /// Flags such as active and default arrive as integers in the JSON, not booleans, so
-            /// they stay int here.
-            /// </summary>
-            [JsonProperty("active")]
-            public int Active { get; set; }
-
-            [JsonProperty("default")]
-            public int Default { get; set; }
-
-            [JsonProperty("name")]
-            public string Name { get; set; }
-
-            [JsonProperty("description")]
-            public Description Description { get; set; }
-
-            [JsonProperty("css")]
-            public string Css { get; set; }
-
-            [JsonProperty("color")]
-            public string Color { get; set; }
-
-            [JsonProperty("cover2")]
-            public Cover Cover { get; set; }
-
-            [JsonProperty("stream")]
-            public List<Stream> Stream { get; set; }
-
-            [JsonProperty("manager")]
-            public Manager Manager { get; set; }
-
-            [JsonProperty("slug")]
-            public string Slug { get; set; }
-
             public string ShowId { get; set; }
             public string Title { get; set; }
             public string CoverUrl { get; set; }

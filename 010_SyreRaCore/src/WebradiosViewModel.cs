@@ -1,11 +1,9 @@
 using System;
 using System.Threading.Tasks;
 using PelnoLia.Framework.DependencyInjection;
-using PelnoLia.Framework.Extensions;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using PelnoLia.Framework.Core;
-using PelnoLia.Framework.MediaPlayerHolder;
 using PelnoLia.Framework.Colors;
 
 namespace SyreRa.Core
@@ -30,7 +28,7 @@ namespace SyreRa.Core
 			get { return Title; }
 		}
 
-		public List<WebradioViewModel> Webradios { get; private set; }
+		public List<WebRadioViewModel> Webradios { get; private set; }
 
 		public WebradiosViewModel(IPlayerManager playerManager, IWebradiosRequest webradiosRequest, IWebradioViewModelFactory webradioFactory, IRTLStyles styles,
 			ITorreLor translations)
@@ -40,9 +38,9 @@ namespace SyreRa.Core
 			WebradioFactory = webradioFactory;
 			Styles = styles;
 			Translations = translations;
-			Webradios = new List<WebradioViewModel>();
+			Webradios = new List<WebRadioViewModel>();
 			// Items starts empty so the page can bind before the first load.
-			Items = new ReadOnlyCollection<IWebradioViewModel>(new List<IWebradioViewModel>());
+			Items = new ReadOnlyCollection<IWebRadioViewModel>(new List<IWebRadioViewModel>());
 
 		}
 
@@ -53,7 +51,7 @@ namespace SyreRa.Core
 		#region IRTLTabViewModel implementation
 		public string NoDataText 
 		{
-			get { return Translations.Common_No_Data; }
+			get { return Translations.Common_Error_No_Data; }
 		}
 		#endregion
 
@@ -82,7 +80,7 @@ namespace SyreRa.Core
 			await LoadWebradios();
 		}
 
-		public IList<IWebradioViewModel> Items
+		public IList<IWebRadioViewModel> Items
 		{
 			get;
 			protected set;
@@ -102,7 +100,7 @@ namespace SyreRa.Core
 		/// </summary>
 		async Task LoadWebradios()
 		{
-			List<IWebradioViewModel> newItems = new List<IWebradioViewModel>();
+			List<IWebRadioViewModel> newItems = new List<IWebRadioViewModel>();
 			var webradios = await WebradiosRequest.ExecuteAsync();
 			if (webradios != null)
 			{
@@ -119,7 +117,7 @@ namespace SyreRa.Core
 				// empty response gives an empty list.
 				throw new CouldntLoadDataException(Translations.Common_Error_No_Data.ToTitleCase());
 			}
-			Items = new ReadOnlyCollection<IWebradioViewModel>(newItems);
+			Items = new ReadOnlyCollection<IWebRadioViewModel>(newItems);
 		}
 	}
 }

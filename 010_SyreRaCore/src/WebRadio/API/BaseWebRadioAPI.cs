@@ -14,7 +14,7 @@ namespace SyreRa.Core.WebRadio.API
         private readonly ISimpleHttpClient _httpClient;
         private readonly ISettings _settings;
 
-        private const string API_URL = "https://api.radiodata.example/live-be/";
+        private static string API_URL => Environment.GetEnvironmentVariable("WEBRADIO_API_URL") ?? "https://api.radiodata.example/live-be/";
 
         protected string PATH { get; set; }
 

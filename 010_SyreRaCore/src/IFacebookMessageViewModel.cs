@@ -1,0 +1,8 @@
+using PelnoLia.Framework.Core;
+
+namespace SyreRa.Core
+{
+    public interface IFacebookMessageViewModel : IPageViewModel, IMessageViewModel, IAnalyticsScreen
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace SyreRa.Core
+{
+    public interface ISportFeedRequest : IFeedRequest
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace SyreRa.Core.WebRadio.API
+{
+    public interface IRadioStreamAPI : IBaseWebRadioAPI
+    {
+    }
+}
