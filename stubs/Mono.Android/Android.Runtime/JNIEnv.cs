@@ -11,6 +11,7 @@ namespace Android.Runtime {
 		[FieldOffset (0)] JniArgumentValue value;
 
 		public JValue (IntPtr value) { this.value = new JniArgumentValue (value); }
+		public JValue (IJavaObject value) : this (value == null ? IntPtr.Zero : value.Handle) { }
 	}
 
 	public static unsafe class JNIEnv {

@@ -115,7 +115,7 @@ namespace Com.Cybetor.Sdk.Internal.Log {
 			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 			__args [1] = new JValue (native_p1);
 			__args [2] = new JValue (native_p2);
-			__args [3] = new JValue (p3 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p3).Handle);
+			__args [3] = new JValue (p3 == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) p3).Handle);
 			JNIEnv.CallVoidMethod (Handle, id_log_Lcom_cybetor_sdk_internal_log_LogLevel_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Throwable_, __args);
 			// Each call creates two string local refs, and they are freed here once the call
 			// returns.
@@ -208,7 +208,7 @@ namespace Com.Cybetor.Sdk.Internal.Log {
 				__args [0] = new JniArgumentValue (level == null ? IntPtr.Zero : ((global::Java.Lang.Object) level).Handle);
 				__args [1] = new JniArgumentValue (native_tag);
 				__args [2] = new JniArgumentValue (native_msg);
-				__args [3] = new JniArgumentValue (tr == null ? IntPtr.Zero : ((global::Java.Lang.Object) tr).Handle);
+				__args [3] = new JniArgumentValue (tr == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) tr).Handle);
 					// The call is chosen by the instance's managed type. This lets an override
 					// that calls base.Log reach the Java implementation instead of looping back
 					// into itself.
