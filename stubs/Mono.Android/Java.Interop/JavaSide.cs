@@ -15,11 +15,13 @@
 //   JavaSide.Call (self, "onMetadata.(Ljava/lang/String;)V", "text") is Java code calling a method:
 //     on an object that managed code created (a listener, a Java.Lang.Object subclass) it runs the
 //     managed member registered under that name; otherwise the stand-in, otherwise the default.
-//   JavaSide.New ("com/x/Bar", value), JavaSide.Get (handle), JavaInstance.NewRef (): objects and handles.
-//   JavaSide.Peer<T> (instance) gives the managed wrapper of a Java object, as GetObject<T> does.
-// With no stand-in a member returns the default: nothing, 0, false, a null string, an empty array,
-// or a new object of the class the signature returns (so a wrapper exists). Unset fields read the
-// same way; an object field read once keeps its object (so enum constants compare equal).
+//   JavaSide.New ("com/x/Bar", value), JavaSide.Get (handle), JavaInstance.NewRef (): objects and handles;
+//     Java.Lang.Object.GetObject<T> (instance.NewRef (), JniHandleOwnership.TransferLocalRef) wraps one.
+// With no stand-in a bean setter (setX with one argument) stores X in the object's Fields and its
+// getter (getX/isX) reads it back; any other member returns the default: nothing, 0, false, a null
+// string, an empty array, or a new object of the class the signature returns (so a wrapper
+// exists). Unset fields read the same way; an object field read once keeps its object (so enum
+// constants compare equal).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -93,9 +95,6 @@ namespace Java.Interop {
 			lock (gate) refs.Remove (handle);
 		}
 
-		public static T Peer<T> (JavaInstance o) where T : class, IJavaObject =>
-			(T) GetObject (NewRef (o), JniHandleOwnership.TransferLocalRef, typeof (T));
-
 		public static object Call (object self, string member, params object[] args)
 		{
 			var o = self as JavaInstance ?? Get (((IJavaObject) self).Handle);
@@ -168,8 +167,7 @@ namespace Java.Interop {
 				var m = ManagedMember (self.Managed.GetType (), member);
 				if (m != null) {
 					var ps = m.GetParameters ();
-					var result = m.Invoke (self.Managed, ps.Select ((p, i) => FromJava (args [i], p.ParameterType)).ToArray ());
-					return ToJava (result);
+					return ToJava (Unwrapped (() => m.Invoke (self.Managed, ps.Select ((p, i) => FromJava (args [i], p.ParameterType)).ToArray ())));
 				}
 			}
 			return CallJava (self, declaringClass, member, args);
@@ -185,7 +183,22 @@ namespace Java.Interop {
 				if (body != null)
 					return body (self, args);
 			}
-			return Default (member.Substring (member.IndexOf (')') + 1));
+			return Bean (self, member, args) ?? Default (member.Substring (member.IndexOf (')') + 1));
+		}
+
+		/// <summary>With no stand-in, a bean setter stores its value in the object's fields and the getter reads it back.</summary>
+		static object Bean (JavaInstance self, string member, object[] args)
+		{
+			var name = member.Substring (0, member.IndexOf ('.'));
+			var prefix = name.StartsWith ("set") && args.Length == 1 && member.EndsWith (")V") ? 3 : name.StartsWith ("get") && args.Length == 0 ? 3 : name.StartsWith ("is") && args.Length == 0 ? 2 : 0;
+			if (self == null || prefix == 0 || name.Length == prefix)
+				return null;
+			var field = char.ToLowerInvariant (name [prefix]) + name.Substring (prefix + 1);
+			lock (self.Fields) {
+				if (args.Length == 1)
+					self.Fields [field] = args [0];
+				return args.Length == 0 && self.Fields.TryGetValue (field, out var v) ? v : null;
+			}
 		}
 
 		internal static object Invoke (IJavaPeerable self, string declaringClass, string member, JniArgumentValue* args, bool isVirtual)
@@ -193,6 +206,17 @@ namespace Java.Interop {
 			var o = self == null ? null : Get (self.PeerReference.Handle);
 			var a = Decode (member, args);
 			return isVirtual ? CallVirtual (o, declaringClass, member, a) : CallJava (o, declaringClass, member, a);
+		}
+
+		/// <summary>Reflection calls throw what the member threw, as a direct call would.</summary>
+		static object Unwrapped (Func<object> call)
+		{
+			try {
+				return call ();
+			} catch (TargetInvocationException e) when (e.InnerException != null) {
+				System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture (e.InnerException).Throw ();
+				throw;
+			}
 		}
 
 		static readonly Dictionary<(Type, string), MethodInfo> managedMembers = new Dictionary<(Type, string), MethodInfo> ();
@@ -443,7 +467,7 @@ namespace Java.Interop {
 				if (!typeMap.ContainsKey (className) && asms.Length != mappedAssemblies) {
 					mappedAssemblies = asms.Length;
 					typeMap.Clear ();
-					foreach (var t in asms.SelectMany (a => { try { return a.GetTypes (); } catch (ReflectionTypeLoadException e) { return e.Types.Where (x => x != null).ToArray (); } }))
+					foreach (var t in asms.Where (a => a == typeof (JavaSide).Assembly || a.GetReferencedAssemblies ().Any (n => n.Name == "Mono.Android")).SelectMany (a => { try { return a.GetTypes (); } catch (ReflectionTypeLoadException e) { return e.Types.Where (x => x != null).ToArray (); } }))
 						if (t.IsClass && !t.IsAbstract && t.GetCustomAttribute<RegisterAttribute> (false) is RegisterAttribute r && r.DoNotGenerateAcw && !t.Name.EndsWith ("Invoker"))
 							typeMap.TryAdd (r.Name, t);
 				}
@@ -466,7 +490,7 @@ namespace Java.Interop {
 			var concrete = ClassChain (o.ClassName).Select (Mapped).FirstOrDefault (t => t != null && type.IsAssignableFrom (t));
 			if (concrete == null && (type.IsInterface || type.IsAbstract))
 				concrete = type.Assembly.GetType (type.FullName + "Invoker") ?? throw new NotSupportedException ("No invoker for " + type);
-			var peer = (IJavaObject) Activator.CreateInstance (concrete ?? type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object[] { handle, transfer }, null);
+			var peer = (IJavaObject) Unwrapped (() => Activator.CreateInstance (concrete ?? type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object[] { handle, transfer }, null));
 			lock (gate) o.Peer ??= peer;
 			return peer;
 		}
