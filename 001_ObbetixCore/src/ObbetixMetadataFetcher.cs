@@ -15,7 +15,7 @@ namespace Obbetix.Core
         private IEpgManager _epgManager;
         private ITimeProvider _timeProvider;
         private ICurrentSongAPI _currentSongAPI;
-        private IWebradio _currentWebRadio;
+        private SyreRa.Core.WebRadio.Model.WebRadio _currentWebRadio;
 
         public Action<ISong> OnFetch { get; set; }
         public RadioSelection Radio { get; set; }
@@ -35,7 +35,7 @@ namespace Obbetix.Core
         /// Passing no web radio makes every update fall back to the current show. Calling this
         /// twice subscribes the handler twice, so each update is then handled twice.
         /// </summary>
-        public void StartPulling(IWebradio Webradio = null)
+        public void StartPulling(SyreRa.Core.WebRadio.Model.WebRadio Webradio = null)
         {
             _currentWebRadio = Webradio;
             _epgManager.EpgUpdated += HandleEpgUpdate;
@@ -55,18 +55,18 @@ namespace Obbetix.Core
         private async void HandleEpgUpdate(IEpgManager sender, IEpgUpdatedEventArgs e)
         {
             IRadioShow showBroadcasting = e.CurrentShow;
-            // The web radio path needs both the RadioS selection and a web radio given to
+            // The web radio path needs both the WebRadio selection and a web radio given to
             // StartPulling; otherwise the current show is used.
-            if (Radio == RadioSelection.RadioS 
+            if (Radio == RadioSelection.WebRadio 
                 && _currentWebRadio != null)
             {
-                Song song = await Task.Run(async () => await FetchCurrentWebRadioSong());
+                ISong song = await Task.Run(async () => await FetchCurrentWebRadioSong());
                 if (OnFetch != null
                     && song != null)
                 {
                     // The API song's title is shown as the artist and the web radio name as the
                     // title.
-                    Song resultSong = new Song
+                    Song resultSong = new Song(Source.WebRadio)
                     {
                         Artist = new Artist(song.Title),
                         IsLive = true,
@@ -81,7 +81,7 @@ namespace Obbetix.Core
                     && showBroadcasting != null)
             {
                 // The show title is shown as the artist and the broadcaster as the title.
-                Song song = new Song
+                Song song = new Song(Source.Radio)
                 {
                     Artist = new Artist(showBroadcasting.Title),
                     IsLive = true,
@@ -93,7 +93,7 @@ namespace Obbetix.Core
             }
         }
 
-        private async Task<Song> FetchCurrentWebRadioSong()
+        private async Task<ISong> FetchCurrentWebRadioSong()
         {
             return await _currentSongAPI.GetCurrentSongAsync(_currentWebRadio);
         }

@@ -17,7 +17,7 @@ namespace Obbetix.Core
                     translations.Tab_Radio.ToUpper(),
                     translations.Tab_News.ToUpper(),
                     translations.Tab_Messages.ToUpper(),
-                    translations.Tab_Consent.ToUpper()
+                    translations.Tab_Consent_Title.ToUpper()
                 };
         }
     }

@@ -36,6 +36,11 @@ namespace Obbetix.Core
         /// </summary>
         public string Tab_Consent { get { return Translations.consent_tab_bottom; }} 
         public string Tab_Radio { get { return Translations.radio_tab; }} 
+        public string Tab_Live_Title { get { return Translations.live_tab; }}
+        public string Tab_Replay_Title { get { return Translations.replay_tab; }}
+        public string Tab_Consent_Title { get { return Translations.consent_tab_bottom; }}
+        public string ReplayMainHeaderTitle { get { return Translations.replay_tab; }}
+        public string Common_No_Connection { get { return Translations.common_error_generic; }}
         public string Common_Data_No_Title { get { return Translations.common_data_no_title; }}
         public string Common_Data_No_Artist { get { return Translations.common_data_no_artist; }}
         public string Error_Couldnt_Load_Ads { get { return Translations.common_error_ads; }}

@@ -69,9 +69,10 @@ namespace WelleNo.Core
 		public string Media_Live_Listen => Translations.live_listen;
 		public string Media_Live_Watch => Translations.live_watch;
 		/// <summary>
-		/// The Twitter news title uses the news_tab text; news_tab_bottom is not mapped here.
+		/// The Twitter news title uses the news_tab text; the news tab itself reads news_tab_bottom.
 		/// </summary>
 		public string News_Twitter_Title => Translations.news_tab;
+		public string Tab_News => Translations.news_tab_bottom;
 
 		public string Messages_Picker_Library => Translations.picture_library;
 		public string Messages_Picker_Use_Camera => Translations.picture_take;

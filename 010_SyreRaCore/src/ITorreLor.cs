@@ -40,6 +40,7 @@ namespace SyreRa.Core
         string Media_Replay_Sequences { get; }
         string Tab_Replay_Title { get; }
         string Tab_Consent_Title { get; }
+        string Tab_News { get; }
         string Media_Pause { get; }
         /// <summary>
         /// Some keys come in pairs for titles and headers, such as Messages_Twitter_Title and

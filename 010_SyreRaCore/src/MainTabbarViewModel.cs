@@ -6,9 +6,9 @@ namespace SyreRa.Core
 	/// </summary>
 	public class MainTabbarViewModel : IMainTabbarViewModel
 	{
-		public IRTLStyles Styles { get; }
+		public IRTLStyles Styles { get; protected set; }
 
-		public string[] Titles { get; }
+		public string[] Titles { get; protected set; }
 
 		public string[] SelectedImages { get; }
 

@@ -21,8 +21,8 @@ namespace SyreRa.Core
 		public virtual string CoverUrl => CurrentSong?.CoverUrl;
 		public DateTime? Time => CurrentSong?.Time;
 
-		public ITextAppearance ArtistAppearance { get; }
-		public ITextAppearance TitleAppearance { get; }
+		public ITextAppearance ArtistAppearance { get; protected set; }
+		public ITextAppearance TitleAppearance { get; protected set; }
 		public ITextAppearance NoDataAppearance { get; }
 
 		public string StreamText => string.Empty;

@@ -28,7 +28,7 @@ namespace Obbetix.Core.MiniPlayer
         {
             // The header uses the extra-small font in the separator colour so it stays quieter
             // than the title below it.
-            HeaderAppearance = new TextAppearance(
+            ArtistAppearance = new TextAppearance(
                 styles.Fonts.ExtraSmall,
                 styles.Colors.Separator
                 );
