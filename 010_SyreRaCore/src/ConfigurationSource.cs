@@ -8,7 +8,7 @@ namespace SyreRa.Core
 	/// Holds the current configuration and serves URLs to the request types that read their
 	/// settings from it.
 	/// </summary>
-	public class ConfigurationSource : IConfigurationSource, CurrentSongRequest.ISettings, RadioSelectorViewModel.Settings, RadioEpgRequest.ISettings, VideoShowsRequest.ISettings, VideoShowDetailsRequest.ISettings, LatestPodcastsRequest.ISettings, PlaylistRequest.ISettings, SocialFeedFactory.ISettings
+	public class ConfigurationSource : IConfigurationSource, CurrentSongRequest.ISettings, RadioSelectorViewModel.Settings, RadioEpgRequest.ISettings, VideoShowsRequest.ISettings, VideoShowDetailsRequest.ISettings, LatestPodcastsRequest.ISettings, PlaylistRequest.ISettings, SocialFeedFactory.ISettings, TwitterMessageViewModel.ISettings, SMSMessageViewModel.ISettings
 	{
 		/// <summary>
 		/// Settings key under which the last valid configuration JSON is stored.
@@ -148,6 +148,12 @@ namespace SyreRa.Core
 		string SocialFeedFactory.ISettings.InstagramUrl => FullConfiguration.Social.Instagram;
 
 		public string TermsUrl => FullConfiguration.Message.TermsUrl;
+
+		string TwitterMessageViewModel.ISettings.TwitterTag => FullConfiguration.Message.TwitterAccount;
+
+		string SMSMessageViewModel.ISettings.Number => FullConfiguration.Message.Phone.Number;
+
+		string SMSMessageViewModel.ISettings.Cost => FullConfiguration.Message.Phone.MessageCost.ToString();
 
 		#endregion
 	}

@@ -22,7 +22,6 @@ namespace SyreRa.Core
 
 			// These singletons are registered with false, the same flag every singleton here
 			// passes.
-			injector.RegisterSingleton<BaseWebRadioAPI, IBaseWebRadioAPI>( false );
 			injector.RegisterSingleton<CurrentSongAPI, ICurrentSongAPI>( false );
 			injector.RegisterSingleton<RadiosAPI, IRadiosAPI>( false );
 			injector.RegisterSingleton<SongsAPI, ISongsAPI>( false );
@@ -66,6 +65,12 @@ namespace SyreRa.Core
 
 			injector.RegisterFactory<SocialFeedFactory, ISocialFeedFactory>();
 			injector.RegisterSingleton<ListenerIdProvider, IListenerIdProvider>(false);
+
+			// Messages
+			injector.RegisterFactory<MessageHolder, IMessageHolder>();
+			injector.RegisterFactory<TwitterMessageViewModel, ITwitterMessageViewModel>();
+			injector.RegisterFactory<SMSMessageViewModel, ISMSMessageViewModel>();
+			injector.RegisterFactory<FacebookMessageViewModel, IFacebookMessageViewModel>();
 		}
 	}
 }

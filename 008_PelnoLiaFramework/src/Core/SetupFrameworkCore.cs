@@ -9,6 +9,7 @@ namespace PelnoLia.Framework.Core
         {
             injector.RegisterSingletonFromInstance<IDependencyInjector>(injector);
             injector.RegisterType<PageSelectorViewModel>();
+            injector.RegisterSingleton<Caching.Cache, Caching.ICache>();
         }
 
         public virtual void Initialize(IDependencyInjector injector)
