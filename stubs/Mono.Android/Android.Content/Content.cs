@@ -4,27 +4,6 @@ using Android.Runtime;
 
 namespace Android.Content {
 
-	[Register ("android/content/Context", DoNotGenerateAcw = true)]
-	public class Context : Java.Lang.Object {
-		public Context (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
-	}
-
-	[Register ("android/content/ContextWrapper", DoNotGenerateAcw = true)]
-	public class ContextWrapper : Context {
-		public ContextWrapper (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
-	}
-
-	[Register ("android/content/Intent", DoNotGenerateAcw = true)]
-	public class Intent : Java.Lang.Object {
-		public Intent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
-	}
-
 	[Register ("android/content/SharedPreferences", "", "Android.Content.ISharedPreferencesInvoker")]
 	public interface ISharedPreferences : IJavaObject {
 	}

@@ -4,13 +4,6 @@ using Android.Runtime;
 
 namespace Android.OS {
 
-	[Register ("android/os/Looper", DoNotGenerateAcw = true)]
-	public sealed class Looper : Java.Lang.Object {
-		public Looper (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
-	}
-
 	[Register ("android/os/IBinder", "", "Android.OS.IBinderInvoker")]
 	public interface IBinder : IJavaObject {
 	}
