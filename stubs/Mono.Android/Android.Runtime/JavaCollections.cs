@@ -1,5 +1,5 @@
 // Stand-in for Mono.Android's collection and stream marshalling (JavaList, JavaDictionary,
-// JavaCollection, CharSequence, InputStreamInvoker/Adapter). A Java list or map keeps its elements
+// JavaCollection, JavaSet, CharSequence, InputStreamInvoker/Adapter). A Java list or map keeps its elements
 // as Java values in the Value of its object in the handle table; FromJniHandle hands managed code
 // a copy, ToLocalJniHandle makes a new Java collection.
 using System;
@@ -31,11 +31,23 @@ namespace Android.Runtime {
 		public static IntPtr ToLocalJniHandle (IList<T> items) => Collections.To (items);
 	}
 
+	public class JavaCollection {
+		public static ICollection FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => (ICollection) Collections.From (handle, transfer, typeof (ICollection));
+		public static IntPtr ToLocalJniHandle (ICollection items) => Collections.To (items);
+	}
+
 	public class JavaCollection<T> {
+		public static ICollection<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => (ICollection<T>) Collections.From (handle, transfer, typeof (ICollection<T>));
+		public static IntPtr ToLocalJniHandle (ICollection<T> items) => Collections.To (items);
+	}
+
+	public class JavaSet<T> {
+		public static ICollection<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => (ICollection<T>) Collections.From (handle, transfer, typeof (ICollection<T>));
 		public static IntPtr ToLocalJniHandle (ICollection<T> items) => Collections.To (items);
 	}
 
 	public class JavaDictionary {
+		public static IDictionary FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => (IDictionary) Collections.From (handle, transfer, typeof (IDictionary));
 		public static IntPtr ToLocalJniHandle (IDictionary dictionary) => Collections.To (dictionary);
 	}
 
