@@ -5,7 +5,7 @@ using Android.Runtime;
 namespace Android.Net {
 
 	[Register ("android/net/Uri", DoNotGenerateAcw = true)]
-	public class Uri : Java.Lang.Object {
+	public partial class Uri : Java.Lang.Object {
 		public Uri (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}

@@ -12,6 +12,8 @@ namespace Android.Runtime {
 
 		public JValue (IntPtr value) { this.value = new JniArgumentValue (value); }
 		public JValue (IJavaObject value) : this (value == null ? IntPtr.Zero : value.Handle) { }
+		public JValue (bool value) { this.value = new JniArgumentValue (value); }
+		public JValue (float value) { this.value = new JniArgumentValue (value); }
 	}
 
 	public static unsafe class JNIEnv {
@@ -78,5 +80,37 @@ namespace Android.Runtime {
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod) => CallObjectMethod (jobject, jmethod, null);
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) =>
 			JavaSide.NewRef (JavaSide.Box (Call (jobject, jmethod, parms)));
+		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (bool) JavaSide.FromJava (Call (jobject, jmethod, parms), typeof (bool));
+		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod) => (int) JavaSide.FromJava (Call (jobject, jmethod, null), typeof (int));
+		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod) => (bool) JavaSide.FromJava (Call (jobject, jmethod, null), typeof (bool));
+
+		/// <summary>Copies a managed array's elements into the Java array (after Java code ran on a copy).</summary>
+		public static void CopyArray<T> (T[] src, IntPtr dest)
+		{
+			if (src != null && dest != IntPtr.Zero)
+				JavaSide.Get (dest).Value = JavaSide.ArrayValue (src);
+		}
+
+		public static string GetJniName (Type type) => JavaSide.JniName (type);
+
+		// A Java callable wrapper made by hand (an event implementor): its object is made here, and
+		// FinishCreateInstance ties it to the managed peer that took the handle, so Java can call it.
+		public static IntPtr StartCreateInstance (string jniClassName, string jniCtorSignature, params JValue[] constructorParameters) =>
+			JavaSide.New (jniClassName).NewRef ();
+
+		public static void FinishCreateInstance (IntPtr instance, string jniCtorSignature, params JValue[] constructorParameters)
+		{
+			var o = JavaSide.Get (instance);
+			o.Managed ??= o.Peer;
+		}
+
+		public static IntPtr GetFieldID (IntPtr kls, string name, string signature) =>
+			JavaSide.MemberId ((string) JavaSide.Get (kls).Value, name + "." + signature);
+
+		public static IntPtr GetObjectField (IntPtr jobject, IntPtr jfieldID) =>
+			JavaSide.NewRef (JavaSide.Box (JniPeerMembers.Read (JavaSide.Get (jobject).Fields, JavaSide.MemberOf (jfieldID, out _), c => JavaSide.New (c))));
+
+		public static void SetField (IntPtr jobject, IntPtr jfieldID, IntPtr value) =>
+			JniPeerMembers.Write (JavaSide.Get (jobject).Fields, JavaSide.MemberOf (jfieldID, out _), new JniObjectReference (value));
 	}
 }

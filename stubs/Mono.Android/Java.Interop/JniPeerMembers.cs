@@ -46,6 +46,7 @@ namespace Java.Interop {
 		public JniArgumentValue (double value) : this () { d = value; }
 		public JniArgumentValue (IntPtr value) : this () { l = value; }
 		public JniArgumentValue (JniObjectReference value) : this () { l = value.Handle; }
+		public JniArgumentValue (IJavaPeerable value) : this () { l = value == null ? IntPtr.Zero : value.PeerReference.Handle; }
 	}
 
 	public sealed class JniType {
@@ -109,10 +110,15 @@ namespace Java.Interop {
 			public JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call<JniObjectReference> (encodedMember, self, parameters, false);
 			public void InvokeNonvirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call<object> (encodedMember, self, parameters, false);
 			public JniObjectReference InvokeNonvirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call<JniObjectReference> (encodedMember, self, parameters, false);
+			public bool InvokeNonvirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call<bool> (encodedMember, self, parameters, false);
 			// An abstract member has no Java body in the declaring class: the object's own class answers.
 			public void InvokeAbstractVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call<object> (encodedMember, self, parameters, true);
 			public bool InvokeAbstractBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call<bool> (encodedMember, self, parameters, true);
 			public JniObjectReference InvokeAbstractObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call<JniObjectReference> (encodedMember, self, parameters, true);
+			public int InvokeAbstractInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call<int> (encodedMember, self, parameters, true);
+			public float InvokeAbstractSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call<float> (encodedMember, self, parameters, true);
+			public int InvokeNonvirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call<int> (encodedMember, self, parameters, false);
+			public long InvokeNonvirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call<long> (encodedMember, self, parameters, false);
 		}
 
 		public sealed unsafe class JniStaticMethods {
@@ -130,7 +136,7 @@ namespace Java.Interop {
 		}
 
 		/// <summary>Field value: the stored one, else the default (an object field keeps the object it makes).</summary>
-		static object Read (System.Collections.Generic.Dictionary<string, object> store, string encodedMember, Func<string, JavaInstance> create)
+		internal static object Read (System.Collections.Generic.Dictionary<string, object> store, string encodedMember, Func<string, JavaInstance> create)
 		{
 			int dot = encodedMember.IndexOf ('.');
 			var name = encodedMember.Substring (0, dot);
@@ -143,7 +149,7 @@ namespace Java.Interop {
 			}
 		}
 
-		static void Write (System.Collections.Generic.Dictionary<string, object> store, string encodedMember, object value)
+		internal static void Write (System.Collections.Generic.Dictionary<string, object> store, string encodedMember, object value)
 		{
 			lock (store) store [encodedMember.Substring (0, encodedMember.IndexOf ('.'))] = value is JniObjectReference r ? JavaSide.Value (r.Handle) : value;
 		}
@@ -159,6 +165,12 @@ namespace Java.Interop {
 			public JniObjectReference GetObjectValue (string encodedMember, IJavaPeerable self) => Get<JniObjectReference> (encodedMember, self);
 			public void SetValue (string encodedMember, IJavaPeerable self, bool value) => Write (Store (self), encodedMember, value);
 			public void SetValue (string encodedMember, IJavaPeerable self, JniObjectReference value) => Write (Store (self), encodedMember, value);
+			public int GetInt32Value (string encodedMember, IJavaPeerable self) => Get<int> (encodedMember, self);
+			public long GetInt64Value (string encodedMember, IJavaPeerable self) => Get<long> (encodedMember, self);
+			public float GetSingleValue (string encodedMember, IJavaPeerable self) => Get<float> (encodedMember, self);
+			public void SetValue (string encodedMember, IJavaPeerable self, int value) => Write (Store (self), encodedMember, value);
+			public void SetValue (string encodedMember, IJavaPeerable self, long value) => Write (Store (self), encodedMember, value);
+			public void SetValue (string encodedMember, IJavaPeerable self, float value) => Write (Store (self), encodedMember, value);
 		}
 
 		public sealed class JniStaticFields {
@@ -171,6 +183,11 @@ namespace Java.Interop {
 
 			public bool GetBooleanValue (string encodedMember) => Get<bool> (encodedMember);
 			public JniObjectReference GetObjectValue (string encodedMember) => Get<JniObjectReference> (encodedMember);
+			public int GetInt32Value (string encodedMember) => Get<int> (encodedMember);
+			public float GetSingleValue (string encodedMember) => Get<float> (encodedMember);
+			public void SetValue (string encodedMember, int value) => Write (JavaSide.Class (m.JniPeerTypeName).Fields, encodedMember, value);
+			public void SetValue (string encodedMember, float value) => Write (JavaSide.Class (m.JniPeerTypeName).Fields, encodedMember, value);
+			public void SetValue (string encodedMember, JniObjectReference value) => Write (JavaSide.Class (m.JniPeerTypeName).Fields, encodedMember, value);
 		}
 	}
 

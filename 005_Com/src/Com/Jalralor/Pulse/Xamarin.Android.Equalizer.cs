@@ -74,7 +74,7 @@ namespace Com.Jalralor.Pulse {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.jalralor.pulse']/class[@name='TrackingError']/method[@name='values' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("values", "()[Lcom/jalralor/pulse/TrackingError;", "")]
-		public static TrackingError [] Values ()
+		public static unsafe TrackingError [] Values ()
 		{
 			const string __id = "values.()[Lcom/jalralor/pulse/TrackingError;";
 
@@ -288,7 +288,7 @@ namespace Com.Jalralor.Pulse {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.jalralor.pulse']/class[@name='TrackingError']/class[@name='inva']/method[@name='values' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("values", "()[Lcom/jalralor/pulse/TrackingError$inva;", "")]
-			public static TrackingError.Inva [] Values ()
+			public static unsafe TrackingError.Inva [] Values ()
 			{
 				const string __id = "values.()[Lcom/jalralor/pulse/TrackingError$inva;";
 
@@ -651,7 +651,7 @@ namespace Com.Jalralor.Pulse {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.jalralor.pulse']/class[@name='TrackingError']/class[@name='PulseError']/method[@name='values' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("values", "()[Lcom/jalralor/pulse/TrackingError$PulseError;", "")]
-			public static TrackingError.PulseError [] Values ()
+			public static unsafe TrackingError.PulseError [] Values ()
 			{
 				const string __id = "values.()[Lcom/jalralor/pulse/TrackingError$PulseError;";
 

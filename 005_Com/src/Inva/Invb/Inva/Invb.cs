@@ -6,7 +6,7 @@ namespace Inva.Invb.Inva
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='inva.invb.inva']/class[@name='invb']"
 	[global::Android.Runtime.Register ("inva/invb/inva/invb", DoNotGenerateAcw=true)]
-	public class Invb : global::Java.Lang.Object, global::Inva.Invc.IInvb {
+	public class Invb : global::Java.Lang.Object, global::Inva.Invb.Inva.Invc.IInvb {
 		/// <summary>
 		/// Lazily created delegate for the onSuccess callback, kept for the life of the process.
 		/// </summary>

@@ -45,7 +45,7 @@ namespace Inva.Invb.Inva
 		/// a
 		/// </java-name>
 		[global::Android.Runtime.Register ("a", "()Ljava/lang/String;", "")]
-		public static string A ()
+		public static unsafe string A ()
 		{
 			// GetString takes over and frees the returned local reference. A null Java string
 			// comes back as null.
