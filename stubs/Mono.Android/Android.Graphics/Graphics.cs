@@ -179,9 +179,10 @@ namespace Android.Graphics {
 		}
 	}
 
-	public struct Point {
+	public class Point : Java.Lang.Object {
 		public int X;
 		public int Y;
+		public Point () { }
 		public Point (int x, int y) { X = x; Y = y; }
 	}
 
