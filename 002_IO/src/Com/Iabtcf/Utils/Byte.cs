@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Iabtcf.Utils {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.iabtcf.utils']/class[@name='Byte']"

@@ -35,7 +35,6 @@ namespace IO.Welrania.Sdk {
 			return cb_getCode;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_GetCode (IntPtr jnienv, IntPtr native__this)
 		{
 			// DoNotTransfer because the JNI runtime owns native__this during the callback.
@@ -69,7 +68,6 @@ namespace IO.Welrania.Sdk {
 			return cb_isGDPRCountry;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static bool n_IsGDPRCountry (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<IO.Welrania.Sdk.CountryHelper> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;

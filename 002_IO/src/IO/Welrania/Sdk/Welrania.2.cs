@@ -8,7 +8,7 @@ namespace IO.Welrania.Sdk {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.welrania.sdk']/class[@name='Welrania']/method[@name='clearInstance' and count(parameter)=0]"
 		[Register ("clearInstance", "()V", "")]
-		public static void ClearInstance ()
+		public static unsafe void ClearInstance ()
 		{
 			// The Java method descriptor after the dot must match the Register attribute exactly,
 			// or the member lookup fails at run time.

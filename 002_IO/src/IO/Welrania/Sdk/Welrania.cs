@@ -134,6 +134,12 @@ namespace IO.Welrania.Sdk
 		/// not keep its target alive.
 		/// </summary>
 		global::System.WeakReference? weak_implementor_AddEventListener;
+		static readonly JniPeerMembers _members = new XAPeerMembers ("io/welrania/sdk/Welrania", typeof (Welrania));
+
+		IO.Welrania.Sdk.Functionalinterfaces.IWelraniaEventListenerImplementor __CreateIWelraniaEventListenerImplementor ()
+		{
+			return new IO.Welrania.Sdk.Functionalinterfaces.IWelraniaEventListenerImplementor (this);
+		}
 		public virtual unsafe global::IO.Welrania.Sdk.ApiEvents.ApiEventsRepository? ApiEventsRepository {
 			// Metadata.xml XPath method reference: path="/api/package[@name='io.welrania.sdk']/class[@name='Welrania']/method[@name='getApiEventsRepository' and count(parameter)=0]"
 			[Register ("getApiEventsRepository", "()Lio/welrania/sdk/apiEvents/ApiEventsRepository;", "GetGetApiEventsRepositoryHandler")]

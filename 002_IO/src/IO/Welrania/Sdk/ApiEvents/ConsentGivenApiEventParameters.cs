@@ -28,19 +28,16 @@ namespace IO.Welrania.Sdk.ApiEvents
             }
         }
 
-        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-        public override global::Java.Interop.JniPeerMembers JniPeerMembers => _members;
+        public override global::Java.Interop.JniPeerMembers JniPeerMembers { [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)] get => _members; }
 
         /// <summary>
         /// ThresholdClass and ThresholdType let the runtime tell a direct instance of this binding
         /// from a managed subclass, which decides how virtual calls dispatch.
         /// </summary>
-        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-        protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+        protected override IntPtr ThresholdClass { [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)] get => _members.JniPeerType.PeerReference.Handle; }
 
 
-        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-        protected override global::System.Type ThresholdType => _members.ManagedPeerType;
+        protected override global::System.Type ThresholdType { [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)] get => _members.ManagedPeerType; }
 
         /// <summary>
         /// Used by the runtime to wrap an existing Java object; transfer says whether this wrapper
@@ -178,15 +175,12 @@ namespace IO.Welrania.Sdk.ApiEvents
                 }
             }
 
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-            public override global::Java.Interop.JniPeerMembers JniPeerMembers => _members;
+            public override global::Java.Interop.JniPeerMembers JniPeerMembers { [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)] get => _members; }
 
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-            protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+            protected override IntPtr ThresholdClass { [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)] get => _members.JniPeerType.PeerReference.Handle; }
 
 
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-            protected override global::System.Type ThresholdType => _members.ManagedPeerType;
+            protected override global::System.Type ThresholdType { [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)] get => _members.ManagedPeerType; }
 
             protected ConsentStatus(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
             {

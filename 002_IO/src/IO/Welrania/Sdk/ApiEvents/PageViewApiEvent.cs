@@ -22,15 +22,12 @@ namespace IO.Welrania.Sdk.ApiEvents
             }
         }
 
-        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-        public override global::Java.Interop.JniPeerMembers JniPeerMembers => _members;
+        public override global::Java.Interop.JniPeerMembers JniPeerMembers { [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)] get => _members; }
 
-        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-        protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+        protected override IntPtr ThresholdClass { [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)] get => _members.JniPeerType.PeerReference.Handle; }
 
 
-        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-        protected override global::System.Type ThresholdType => _members.ManagedPeerType;
+        protected override global::System.Type ThresholdType { [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)] get => _members.ManagedPeerType; }
 
         protected PageViewApiEvent(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
         {

@@ -249,16 +249,16 @@ namespace IO.Welrania.Sdk.Config {
 		static IntPtr n_GetVendors (IntPtr jnienv, IntPtr native__this)
 		{
 			global::IO.Welrania.Sdk.Config.IABConfiguration __this = global::Java.Lang.Object.GetObject<global::IO.Welrania.Sdk.Config.IABConfiguration> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return JavaDictionary<string, global::IO.Welrania.Sdk.Config.IVendor>.ToLocalJniHandle (__this.Vendors);
+			return JavaDictionary<string, global::IO.Welrania.Sdk.IVendor>.ToLocalJniHandle (__this.Vendors);
 		}
 #pragma warning restore 0169
 
 		IntPtr id_getVendors;
-		public global::System.Collections.Generic.IDictionary<string, global::IO.Welrania.Sdk.Config.IVendor> Vendors {
+		public global::System.Collections.Generic.IDictionary<string, global::IO.Welrania.Sdk.IVendor> Vendors {
 			get {
 				if (id_getVendors == IntPtr.Zero)
 					id_getVendors = JNIEnv.GetMethodID (class_ref, "getVendors", "()Ljava/util/HashMap;");
-				return JavaDictionary<string, global::IO.Welrania.Sdk.Config.IVendor>.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_getVendors), JniHandleOwnership.TransferLocalRef);
+				return JavaDictionary<string, global::IO.Welrania.Sdk.IVendor>.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_getVendors), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 

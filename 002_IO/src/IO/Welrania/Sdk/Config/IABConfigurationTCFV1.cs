@@ -45,7 +45,7 @@ namespace IO.Welrania.Sdk.Config {
         /// Every read calls into Java and wraps the map it returns. The signature names HashMap, so
         /// it must keep matching the Java return type, or the method lookup fails on first use.
         /// </summary>
-        public virtual global::System.Collections.Generic.IDictionary<string, global::IO.Welrania.Sdk.Models.Feature>? Features {
+        public virtual unsafe global::System.Collections.Generic.IDictionary<string, global::IO.Welrania.Sdk.Models.Feature>? Features {
             [Register ("getFeatures", "()Ljava/util/HashMap;", "GetGetFeaturesHandler")]
             get {
                 // TransferLocalRef hands the local reference to the wrapper, which releases it.
@@ -74,7 +74,7 @@ namespace IO.Welrania.Sdk.Config {
         /// Holds the same element type as Features, but Java returns it as a Set, so here it is an
         /// unkeyed collection.
         /// </summary>
-        public virtual global::System.Collections.Generic.ICollection<global::IO.Welrania.Sdk.Models.Feature>? FeaturesJSON {
+        public virtual unsafe global::System.Collections.Generic.ICollection<global::IO.Welrania.Sdk.Models.Feature>? FeaturesJSON {
             [Register ("getFeaturesJSON", "()Ljava/util/Set;", "GetGetFeaturesJSONHandler")]
             get {
                 return global::Android.Runtime.JavaSet<global::IO.Welrania.Sdk.Models.Feature>.FromJniHandle (_members.InstanceMethods.InvokeVirtualObjectMethod ("getFeaturesJSON.()Ljava/util/Set;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
@@ -100,7 +100,7 @@ namespace IO.Welrania.Sdk.Config {
         /// <summary>
         /// A null Java string comes back as null.
         /// </summary>
-        public virtual string? LastUpdated {
+        public virtual unsafe string? LastUpdated {
             [Register ("getLastUpdated", "()Ljava/lang/String;", "GetGetLastUpdatedHandler")]
             get {
                 return JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("getLastUpdated.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
@@ -231,7 +231,7 @@ namespace IO.Welrania.Sdk.Config {
         static IntPtr n_GetVendors (IntPtr jnienv, IntPtr native__this)
         {
             global::IO.Welrania.Sdk.Config.IABConfigurationTCFV1 __this = global::Java.Lang.Object.GetObject<global::IO.Welrania.Sdk.Config.IABConfigurationTCFV1> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            return global::Android.Runtime.JavaDictionary<string, global::IO.Welrania.Sdk.Config.IVendor>.ToLocalJniHandle (__this.Vendors);
+            return global::Android.Runtime.JavaDictionary<string, global::IO.Welrania.Sdk.IVendor>.ToLocalJniHandle (__this.Vendors);
         }
 #pragma warning restore 0169
 
@@ -239,10 +239,10 @@ namespace IO.Welrania.Sdk.Config {
         /// String keys map to interface wrappers over Java vendor objects. Like Features, each read
         /// builds a fresh wrapper over the map Java returns.
         /// </summary>
-        public virtual global::System.Collections.Generic.IDictionary<string, global::IO.Welrania.Sdk.Config.IVendor>? Vendors {
+        public virtual unsafe global::System.Collections.Generic.IDictionary<string, global::IO.Welrania.Sdk.IVendor>? Vendors {
             [Register ("getVendors", "()Ljava/util/HashMap;", "GetGetVendorsHandler")]
             get {
-                return global::Android.Runtime.JavaDictionary<string, global::IO.Welrania.Sdk.Config.IVendor>.FromJniHandle (_members.InstanceMethods.InvokeVirtualObjectMethod ("getVendors.()Ljava/util/HashMap;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Android.Runtime.JavaDictionary<string, global::IO.Welrania.Sdk.IVendor>.FromJniHandle (_members.InstanceMethods.InvokeVirtualObjectMethod ("getVendors.()Ljava/util/HashMap;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
             }
         }
 
@@ -258,14 +258,14 @@ namespace IO.Welrania.Sdk.Config {
         static IntPtr n_GetVendorsJSON (IntPtr jnienv, IntPtr native__this)
         {
             global::IO.Welrania.Sdk.Config.IABConfigurationTCFV1 __this = global::Java.Lang.Object.GetObject<global::IO.Welrania.Sdk.Config.IABConfigurationTCFV1> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            return global::Android.Runtime.JavaSet<global::IO.Welrania.Sdk.Config.IVendor>.ToLocalJniHandle (__this.VendorsJSON);
+            return global::Android.Runtime.JavaSet<global::IO.Welrania.Sdk.IVendor>.ToLocalJniHandle (__this.VendorsJSON);
         }
 #pragma warning restore 0169
 
-        public virtual global::System.Collections.Generic.ICollection<global::IO.Welrania.Sdk.Config.IVendor>? VendorsJSON {
+        public virtual unsafe global::System.Collections.Generic.ICollection<global::IO.Welrania.Sdk.IVendor>? VendorsJSON {
             [Register ("getVendorsJSON", "()Ljava/util/Set;", "GetGetVendorsJSONHandler")]
             get {
-                return global::Android.Runtime.JavaSet<global::IO.Welrania.Sdk.Config.IVendor>.FromJniHandle (_members.InstanceMethods.InvokeVirtualObjectMethod ("getVendorsJSON.()Ljava/util/Set;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Android.Runtime.JavaSet<global::IO.Welrania.Sdk.IVendor>.FromJniHandle (_members.InstanceMethods.InvokeVirtualObjectMethod ("getVendorsJSON.()Ljava/util/Set;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
             }
         }
 

@@ -38,7 +38,7 @@ namespace IO.Welrania.Sdk.Config {
         }
 #pragma warning restore 0169
 
-        public virtual global::System.Collections.Generic.IDictionary<string, global::IO.Welrania.Sdk.Models.Feature>? Features {
+        public virtual unsafe global::System.Collections.Generic.IDictionary<string, global::IO.Welrania.Sdk.Models.Feature>? Features {
             [Register ("getFeatures", "()Ljava/util/HashMap;", "GetGetFeaturesHandler")]
             get {
                 // The wrapper takes the local reference and releases it, so the handle is not
@@ -66,7 +66,7 @@ namespace IO.Welrania.Sdk.Config {
         }
 #pragma warning restore 0169
 
-        public virtual string? LastUpdated {
+        public virtual unsafe string? LastUpdated {
             [Register ("getLastUpdated", "()Ljava/lang/String;", "GetGetLastUpdatedHandler")]
             get {
                 return JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("getLastUpdated.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
@@ -206,7 +206,7 @@ namespace IO.Welrania.Sdk.Config {
         /// VendorsJSON. Code written against IABConfigurationTCFV1 cannot assume the same members
         /// here.
         /// </summary>
-        public virtual global::System.Collections.Generic.IDictionary<string, global::IO.Welrania.Sdk.Models.SpecialPurpose>? SpecialPurposes {
+        public virtual unsafe global::System.Collections.Generic.IDictionary<string, global::IO.Welrania.Sdk.Models.SpecialPurpose>? SpecialPurposes {
             [Register ("getSpecialPurposes", "()Ljava/util/HashMap;", "GetGetSpecialPurposesHandler")]
             get {
                 return global::Android.Runtime.JavaDictionary<string, global::IO.Welrania.Sdk.Models.SpecialPurpose>.FromJniHandle (_members.InstanceMethods.InvokeVirtualObjectMethod ("getSpecialPurposes.()Ljava/util/HashMap;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
@@ -252,17 +252,17 @@ namespace IO.Welrania.Sdk.Config {
         static IntPtr n_GetVendors (IntPtr jnienv, IntPtr native__this)
         {
             global::IO.Welrania.Sdk.Config.IABConfigurationTCFV2 __this = global::Java.Lang.Object.GetObject<global::IO.Welrania.Sdk.Config.IABConfigurationTCFV2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            return global::Android.Runtime.JavaDictionary<string, global::IO.Welrania.Sdk.Config.IVendor>.ToLocalJniHandle (__this.Vendors);
+            return global::Android.Runtime.JavaDictionary<string, global::IO.Welrania.Sdk.IVendor>.ToLocalJniHandle (__this.Vendors);
         }
 #pragma warning restore 0169
 
         /// <summary>
         /// Keyed by string, with each read wrapping the map Java returns.
         /// </summary>
-        public virtual global::System.Collections.Generic.IDictionary<string, global::IO.Welrania.Sdk.Config.IVendor>? Vendors {
+        public virtual unsafe global::System.Collections.Generic.IDictionary<string, global::IO.Welrania.Sdk.IVendor>? Vendors {
             [Register ("getVendors", "()Ljava/util/HashMap;", "GetGetVendorsHandler")]
             get {
-                return global::Android.Runtime.JavaDictionary<string, global::IO.Welrania.Sdk.Config.IVendor>.FromJniHandle (_members.InstanceMethods.InvokeVirtualObjectMethod ("getVendors.()Ljava/util/HashMap;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Android.Runtime.JavaDictionary<string, global::IO.Welrania.Sdk.IVendor>.FromJniHandle (_members.InstanceMethods.InvokeVirtualObjectMethod ("getVendors.()Ljava/util/HashMap;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
             }
         }
 

@@ -162,7 +162,7 @@ namespace IO.Welrania.Sdk.Config
   		var __this = global::Java.Lang.Object.GetObject<IO.Welrania.Sdk.Config.SDKConfigurationTCFV1> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
   		// Vendors are marshalled as IVendor interface wrappers; the same getter and setter
   		// reference rules as GdprCountryCodes apply.
-  		return global::Android.Runtime.JavaCollection<IO.Welrania.Sdk.Config.IVendor>.ToLocalJniHandle (__this.Vendors);
+  		return global::Android.Runtime.JavaCollection<IO.Welrania.Sdk.IVendor>.ToLocalJniHandle (__this.Vendors);
   	}
 
   	static Delegate cb_setVendors_Ljava_util_Collection_;
@@ -178,12 +178,12 @@ namespace IO.Welrania.Sdk.Config
   	static void n_SetVendors_Ljava_util_Collection_ (IntPtr jnienv, IntPtr native__this, IntPtr native_vendors)
   	{
   		var __this = global::Java.Lang.Object.GetObject<IO.Welrania.Sdk.Config.SDKConfigurationTCFV1> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-  		var vendors = global::Android.Runtime.JavaCollection<IO.Welrania.Sdk.Config.IVendor>.FromJniHandle (native_vendors, JniHandleOwnership.DoNotTransfer);
+  		var vendors = global::Android.Runtime.JavaCollection<IO.Welrania.Sdk.IVendor>.FromJniHandle (native_vendors, JniHandleOwnership.DoNotTransfer);
   		__this.Vendors = vendors;
   	}
 
   	// Metadata.xml XPath field reference: path="/api/package[@name='io.welrania.sdk.config']/class[@name='SDKConfigurationTCFV1']/field[@name='vendors']"
-  	public virtual unsafe global::System.Collections.Generic.ICollection<global::IO.Welrania.Sdk.Config.IVendor> Vendors {
+  	public virtual unsafe global::System.Collections.Generic.ICollection<global::IO.Welrania.Sdk.IVendor> Vendors {
   		[Register ("getVendors", "()Ljava/util/Collection;", "GetGetVendorsHandler")]
   		get {
   			const string __id = "getVendors.()Ljava/util/Collection;";
@@ -191,14 +191,14 @@ namespace IO.Welrania.Sdk.Config
   				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
   				// TransferLocalRef: the wrapper takes over the returned local reference, as in
   				// GdprCountryCodes.
-  				return global::Android.Runtime.JavaCollection<global::IO.Welrania.Sdk.Config.IVendor>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+  				return global::Android.Runtime.JavaCollection<global::IO.Welrania.Sdk.IVendor>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
   			} finally {
   			}
   		}
   		[Register ("setVendors", "(Ljava/util/Collection;)V", "GetSetVendors_Ljava_util_Collection_Handler")]
   		set {
   			const string __id = "setVendors.(Ljava/util/Collection;)V";
-  			IntPtr native_value = global::Android.Runtime.JavaCollection<global::IO.Welrania.Sdk.Config.IVendor>.ToLocalJniHandle (value);
+  			IntPtr native_value = global::Android.Runtime.JavaCollection<global::IO.Welrania.Sdk.IVendor>.ToLocalJniHandle (value);
   			try {
   				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
   				__args [0] = new JniArgumentValue (native_value);
@@ -399,7 +399,7 @@ namespace IO.Welrania.Sdk.Config
   	{
   		var __this = global::Java.Lang.Object.GetObject<IO.Welrania.Sdk.Config.SDKConfigurationTCFV2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
   		// Returns a new local reference owned by the Java caller from here on.
-  		return global::Android.Runtime.JavaCollection<IO.Welrania.Sdk.Config.IVendor>.ToLocalJniHandle (__this.Vendors);
+  		return global::Android.Runtime.JavaCollection<IO.Welrania.Sdk.IVendor>.ToLocalJniHandle (__this.Vendors);
   	}
 
   	static Delegate cb_setVendors_Ljava_util_Collection_;
@@ -415,25 +415,25 @@ namespace IO.Welrania.Sdk.Config
   	static void n_SetVendors_Ljava_util_Collection_ (IntPtr jnienv, IntPtr native__this, IntPtr native_vendors)
   	{
   		var __this = global::Java.Lang.Object.GetObject<IO.Welrania.Sdk.Config.SDKConfigurationTCFV2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-  		var vendors = global::Android.Runtime.JavaCollection<IO.Welrania.Sdk.Config.IVendor>.FromJniHandle (native_vendors, JniHandleOwnership.DoNotTransfer);
+  		var vendors = global::Android.Runtime.JavaCollection<IO.Welrania.Sdk.IVendor>.FromJniHandle (native_vendors, JniHandleOwnership.DoNotTransfer);
   		__this.Vendors = vendors;
   	}
 
   	// Metadata.xml XPath field reference: path="/api/package[@name='io.welrania.sdk.config']/class[@name='SDKConfigurationTCFV2']/field[@name='vendors']"
-  	public virtual unsafe global::System.Collections.Generic.ICollection<global::IO.Welrania.Sdk.Config.IVendor> Vendors {
+  	public virtual unsafe global::System.Collections.Generic.ICollection<global::IO.Welrania.Sdk.IVendor> Vendors {
   		[Register ("getVendors", "()Ljava/util/Collection;", "GetGetVendorsHandler")]
   		get {
   			const string __id = "getVendors.()Ljava/util/Collection;";
   			try {
   				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-  				return global::Android.Runtime.JavaCollection<global::IO.Welrania.Sdk.Config.IVendor>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+  				return global::Android.Runtime.JavaCollection<global::IO.Welrania.Sdk.IVendor>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
   			} finally {
   			}
   		}
   		[Register ("setVendors", "(Ljava/util/Collection;)V", "GetSetVendors_Ljava_util_Collection_Handler")]
   		set {
   			const string __id = "setVendors.(Ljava/util/Collection;)V";
-  			IntPtr native_value = global::Android.Runtime.JavaCollection<global::IO.Welrania.Sdk.Config.IVendor>.ToLocalJniHandle (value);
+  			IntPtr native_value = global::Android.Runtime.JavaCollection<global::IO.Welrania.Sdk.IVendor>.ToLocalJniHandle (value);
   			try {
   				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
   				__args [0] = new JniArgumentValue (native_value);

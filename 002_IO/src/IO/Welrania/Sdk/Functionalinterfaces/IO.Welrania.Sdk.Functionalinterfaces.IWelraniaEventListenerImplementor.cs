@@ -8,7 +8,7 @@ namespace IO.Welrania.Sdk.Functionalinterfaces
 	/// the Java class and this .NET type, so callbacks would no longer reach it.
 	/// </summary>
 	[global::Android.Runtime.Register ("mono/io/welrania/sdk/functionalinterfaces/WelraniaEventListenerImplementor")]
-	internal sealed class IWelraniaEventListenerImplementor : global::Java.Lang.Object, global::IO.Welrania.Sdk.IWelraniaEventListener
+	internal sealed class IWelraniaEventListenerImplementor : global::Java.Lang.Object, global::IO.Welrania.Sdk.Functionalinterfaces.IWelraniaEventListener
 	{
 		/// <summary>
 		/// Passed as the sender of every raised event so handlers see the object that owns this

@@ -5,7 +5,7 @@ namespace IO.Welrania.Sdk.Functionalinterfaces
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='io.welrania.sdk.functionalinterfaces']/interface[@name='WelraniaEventListener']"
 	[Register ("io/welrania/sdk/functionalinterfaces/WelraniaEventListener", "", "IO.Welrania.Sdk.Functionalinterfaces.IWelraniaEventListenerInvoker")]
-	internal partial interface IWelraniaEventListener : global::Java.Interop.IJavaPeerable
+	public partial interface IWelraniaEventListener : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable
 	{
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.welrania.sdk.functionalinterfaces']/interface[@name='WelraniaEventListener']/method[@name='consentChanged' and count(parameter)=1 and parameter[1][@type='io.welrania.sdk.events.ConsentChangedEvent']]"

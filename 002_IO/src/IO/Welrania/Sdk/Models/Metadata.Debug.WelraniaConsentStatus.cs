@@ -7,7 +7,7 @@ using Java.Interop;
 namespace IO.Welrania.Sdk.Models {
 	// Metadata.xml XPath class reference: path="/api/package[@name='io.welrania.sdk.models']/class[@name='VendorTCFV2']"
 	[global::Android.Runtime.Register ("io/welrania/sdk/models/VendorTCFV2", DoNotGenerateAcw=true)]
-	public class VendorTCFV2 : global::Java.Lang.Object, global::IO.Welrania.Sdk.Models.IVendor {
+	public class VendorTCFV2 : global::Java.Lang.Object, global::IO.Welrania.Sdk.IVendor {
 		/// <summary>
 		/// VendorTCFV2 wraps the Java class io/welrania/sdk/models/VendorTCFV2, and every member
 		/// calls into that class through JNI. _members caches the JNI class and method IDs for it.
@@ -870,14 +870,14 @@ namespace IO.Welrania.Sdk.Models {
 			// the Java object as an IVendor. The Java parameter type is io.welrania.sdk.Vendor,
 			// outside the models package, even though IVendor sits in IO.Welrania.Sdk.Models. The
 			// signature must keep that Java name.
-			global::IO.Welrania.Sdk.Models.IVendor welraniaVendor = global::Java.Lang.Object.GetObject<global::IO.Welrania.Sdk.Models.IVendor> (native_welraniaVendor, JniHandleOwnership.DoNotTransfer);
+			global::IO.Welrania.Sdk.IVendor welraniaVendor = global::Java.Lang.Object.GetObject<global::IO.Welrania.Sdk.IVendor> (native_welraniaVendor, JniHandleOwnership.DoNotTransfer);
 			__this.MergeWithWelraniaVendor (welraniaVendor);
 		}
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.welrania.sdk.models']/class[@name='VendorTCFV2']/method[@name='mergeWithWelraniaVendor' and count(parameter)=1 and parameter[1][@type='io.welrania.sdk.Vendor']]"
 		[Register ("mergeWithWelraniaVendor", "(Lio/welrania/sdk/Vendor;)V", "GetMergeWithWelraniaVendor_Lio_welrania_sdk_Vendor_Handler")]
-		public virtual unsafe void MergeWithWelraniaVendor (global::IO.Welrania.Sdk.Models.IVendor welraniaVendor)
+		public virtual unsafe void MergeWithWelraniaVendor (global::IO.Welrania.Sdk.IVendor welraniaVendor)
 		{
 			const string __id = "mergeWithWelraniaVendor.(Lio/welrania/sdk/Vendor;)V";
 			try {

@@ -78,7 +78,7 @@ namespace IO.Welrania.Sdk.Config.App {
 		/// Returns a primitive, unlike Get_enabled which returns the boxed value and can yield
 		/// null.
 		/// </summary>
-		public bool Enabled {
+		public unsafe bool Enabled {
 			// Metadata.xml XPath method reference: path="/api/package[@name='io.welrania.sdk.config.app']/class[@name='SyncConfiguration']/method[@name='getEnabled' and count(parameter)=0]"
 			[Register ("getEnabled", "()Z", "")]
 			get {
@@ -93,7 +93,7 @@ namespace IO.Welrania.Sdk.Config.App {
 		/// Primitive view of the frequency; Get_frequency and Component3 return the same value
 		/// boxed and possibly null.
 		/// </summary>
-		public int Frequency {
+		public unsafe int Frequency {
 			// Metadata.xml XPath method reference: path="/api/package[@name='io.welrania.sdk.config.app']/class[@name='SyncConfiguration']/method[@name='getFrequency' and count(parameter)=0]"
 			[Register ("getFrequency", "()I", "")]
 			get {
@@ -105,7 +105,7 @@ namespace IO.Welrania.Sdk.Config.App {
 		/// <summary>
 		/// Primitive view of the timeout; Get_timeout and Component2 return it boxed.
 		/// </summary>
-		public int Timeout {
+		public unsafe int Timeout {
 			// Metadata.xml XPath method reference: path="/api/package[@name='io.welrania.sdk.config.app']/class[@name='SyncConfiguration']/method[@name='getTimeout' and count(parameter)=0]"
 			[Register ("getTimeout", "()I", "")]
 			get {
