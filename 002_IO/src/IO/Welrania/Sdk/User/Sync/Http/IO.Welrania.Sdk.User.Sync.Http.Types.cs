@@ -7,7 +7,7 @@ namespace IO.Welrania.Sdk.User.Sync.Http {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='io.welrania.sdk.user.sync.http']/class[@name='RequestSource']"
 	[global::Android.Runtime.Register ("io/welrania/sdk/user/sync/http/RequestSource", DoNotGenerateAcw=true)]
-	public sealed partial class RequestSource : global::Java.Lang.Object {
+	public partial class RequestSource : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("io/welrania/sdk/user/sync/http/RequestSource", typeof (RequestSource));
 
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
@@ -25,7 +25,7 @@ namespace IO.Welrania.Sdk.User.Sync.Http {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='io.welrania.sdk.user.sync.http']/class[@name='RequestToken']"
 	[global::Android.Runtime.Register ("io/welrania/sdk/user/sync/http/RequestToken", DoNotGenerateAcw=true)]
-	public sealed partial class RequestToken : global::Java.Lang.Object {
+	public partial class RequestToken : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("io/welrania/sdk/user/sync/http/RequestToken", typeof (RequestToken));
 
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
