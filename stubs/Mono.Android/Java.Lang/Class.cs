@@ -10,5 +10,8 @@ namespace Java.Lang {
 		public Class (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		/// <summary>The class's Java name ("android.app.Activity").</summary>
+		public string Name => ((string) Java.Interop.JavaSide.Get (Handle).Value).Replace ('/', '.');
 	}
 }

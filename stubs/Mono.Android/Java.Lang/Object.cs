@@ -50,6 +50,12 @@ namespace Java.Lang {
 
 		public override string ToString () => handle == IntPtr.Zero ? base.ToString () :
 			JavaSide.Call (this, "toString.()Ljava/lang/String;") as string ?? JavaSide.Get (handle).ToString ();
+
+		public Class Class => GetObject<Class> (JNIEnv.GetObjectClass (handle), JniHandleOwnership.TransferLocalRef);
+
+		public static implicit operator Object (string value) => value == null ? null : new String (value);
+		public static implicit operator Object (int value) => new Integer (value);
+		public static implicit operator Object (bool value) => new Boolean (value);
 	}
 
 	[Register ("java/lang/Throwable", DoNotGenerateAcw = true)]
