@@ -8,7 +8,6 @@ using Android.Content;
 using PelnoLia.Framework.Core;
 
 using Tweetinvi;
-using Tweetinvi.Exceptions;
 using Tweetinvi.Models;
 using Tweetinvi.Parameters;
 

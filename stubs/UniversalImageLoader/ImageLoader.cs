@@ -1,0 +1,102 @@
+// Stand-in for the Universal Image Loader library (com.nostra13.universalimageloader; not served by
+// NuGet): only the members the project calls. DisplayImage downloads the image over HTTP, keeps it
+// in a memory cache and sets it on the view on the UI thread, telling the listener as it goes;
+// LoadImageSync downloads on the calling thread. Md5FileNameGenerator names a file by the MD5 of a key.
+using System;
+using System.Collections.Generic;
+using System.Net.Http;
+using System.Security.Cryptography;
+using System.Text;
+using System.Threading.Tasks;
+using Android.Graphics;
+using Android.OS;
+using Android.Views;
+using Android.Widget;
+using Com.Nostra13.Universalimageloader.Core.Assist;
+using Com.Nostra13.Universalimageloader.Core.Listener;
+
+namespace Com.Nostra13.Universalimageloader.Core {
+
+	public class ImageLoader : Java.Lang.Object {
+		static readonly HttpClient http = new HttpClient { Timeout = TimeSpan.FromSeconds (30) };
+		readonly Dictionary<string, Bitmap> memory = new Dictionary<string, Bitmap> ();
+
+		public static ImageLoader Instance { get; } = new ImageLoader ();
+
+		public void DisplayImage (string uri, ImageView imageView, IImageLoadingListener listener)
+		{
+			listener?.OnLoadingStarted (uri, imageView);
+			if (string.IsNullOrEmpty (uri)) {
+				listener?.OnLoadingComplete (uri, imageView, null);
+				return;
+			}
+			Task.Run (() => Load (uri)).ContinueWith (t => new Handler (Looper.MainLooper).Post (() => {
+				if (t.Exception != null || t.Result == null) {
+					listener?.OnLoadingFailed (uri, imageView, new FailReason (t.Exception?.InnerException));
+				} else {
+					imageView.SetImageBitmap (t.Result);
+					listener?.OnLoadingComplete (uri, imageView, t.Result);
+				}
+			}));
+		}
+
+		/// <summary>Null when the image cannot be had.</summary>
+		public Bitmap LoadImageSync (string uri)
+		{
+			try {
+				return Load (uri);
+			} catch (Exception) {
+				return null;
+			}
+		}
+
+		Bitmap Load (string uri)
+		{
+			lock (memory)
+				if (memory.TryGetValue (uri, out var cached))
+					return cached;
+			var bytes = http.GetByteArrayAsync (uri).GetAwaiter ().GetResult ();
+			var bitmap = BitmapFactory.DecodeByteArray (bytes, 0, bytes.Length);
+			if (bitmap != null) {
+				bitmap.Source = uri;
+				lock (memory)
+					memory [uri] = bitmap;
+			}
+			return bitmap;
+		}
+	}
+}
+
+namespace Com.Nostra13.Universalimageloader.Core.Assist {
+
+	public class FailReason : Java.Lang.Object {
+		public FailReason (Exception cause) { Cause = cause; }
+		public Exception Cause { get; }
+	}
+}
+
+namespace Com.Nostra13.Universalimageloader.Core.Listener {
+
+	public interface IImageLoadingListener {
+		void OnLoadingStarted (string p0, View p1);
+		void OnLoadingFailed (string p0, View p1, FailReason p2);
+		void OnLoadingComplete (string p0, View p1, Bitmap p2);
+	}
+
+	public class SimpleImageLoadingListener : Java.Lang.Object, IImageLoadingListener {
+		public virtual void OnLoadingStarted (string p0, View p1) { }
+		public virtual void OnLoadingFailed (string p0, View p1, FailReason p2) { }
+		public virtual void OnLoadingComplete (string p0, View p1, Bitmap p2) { }
+	}
+}
+
+namespace Com.Nostra13.Universalimageloader.Cache.Disc.Naming {
+
+	public class Md5FileNameGenerator : Java.Lang.Object {
+		public string Generate (string imageUri)
+		{
+			using (var md5 = MD5.Create ())
+				return BitConverter.ToString (md5.ComputeHash (Encoding.UTF8.GetBytes (imageUri))).Replace ("-", "").ToLowerInvariant ();
+		}
+	}
+}
