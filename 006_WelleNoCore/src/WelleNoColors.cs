@@ -19,6 +19,8 @@ namespace WelleNo.Core
 		/// </summary>
 		public CrossPlatformColor InactiveTabColor => new CrossPlatformColor(178, 197, 203, 1);
 		public CrossPlatformColor TabIndicatorColor => new CrossPlatformColor(255, 255, 255, 1);
+		public CrossPlatformColor Accent => this.ThemeColor;
+		public CrossPlatformColor Error { get; } = new CrossPlatformColor(220, 20, 60, 1f);
 
 		public CrossPlatformColor Background { get; } = new CrossPlatformColor(234, 234, 234, 1f);
 		public CrossPlatformColor White { get; } = new CrossPlatformColor(255, 255, 255, 1f);

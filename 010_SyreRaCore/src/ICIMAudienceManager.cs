@@ -5,6 +5,6 @@ namespace SyreRa.Core
         /// <summary>
         /// The second section is optional and defaults to null.
         /// </summary>
-        void SendAudienceCIMEvent(string section1, string section2 = null);
+        void SendAudienceCIMEvent(string section1, string section2 = null, string section3 = null);
     }
 }

@@ -9,6 +9,7 @@ namespace SyreRa.Core
     public interface IPodcastViewModel : IReplayItemViewModel, IPlayable
     {
         string DisplayDate { get; }
+        DateTime Date { get; }
         string VPTags { get; }
         string VPFlags { get; }
         string SequenceTitle { get; }

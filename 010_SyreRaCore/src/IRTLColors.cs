@@ -34,5 +34,7 @@ namespace SyreRa.Core
         CrossPlatformColor ActiveTabColor { get; }
         CrossPlatformColor InactiveTabColor { get; }
 		CrossPlatformColor TabIndicatorColor { get; }
+		CrossPlatformColor Accent { get; }
+		CrossPlatformColor Error { get; }
 	}
 }

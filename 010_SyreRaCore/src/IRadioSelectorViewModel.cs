@@ -16,6 +16,7 @@ namespace SyreRa.Core
         Task LoadAsync();
         IList<IRadioViewModel> Radios { get; }
         IList<IWebRadioViewModel> WebRadios { get; }
+        IList<ISocialFeedViewModel> SocialFeeds { get; }
         IRTLStyles Styles { get; }
         void ForceReload();
         string DisplayTitle { get; }

@@ -20,6 +20,11 @@ namespace SyreRa.Core
         string CoverUrl { get; }
         string VideoUrl { get; }
         bool IsVideo { get; }
+        string ListenButtonText { get; }
+        string PauseButtonText { get; }
+        string WatchButtonText { get; }
+        System.Action Started { get; set; }
+        System.Action Stopped { get; set; }
 
         void Listen();
         void Stop();

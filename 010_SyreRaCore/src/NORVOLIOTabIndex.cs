@@ -8,6 +8,7 @@ namespace SyreRa.Core
         Fault = -1,
         Radios = 0,
         Replay = 1,
-        Consent = 2
+        Consent = 2,
+        News = 3
     }
 }

@@ -36,6 +36,7 @@ namespace SyreRa.Core
         /// </summary>
         public IList<IWebRadioViewModel> WebRadios => MakeWebRadioViewModel(_radiosAPI.WebRadios);
         public IRTLStyles Styles { get; }
+        public IList<ISocialFeedViewModel> SocialFeeds => (_social ?? PelnoLia.Framework.DependencyInjection.Dependency.Instance.Resolve<ISocialFeedFactory>()).Feeds;
 
         public RadioSelectorViewModel(
             IRadioViewModelFactory radioViewModelFactory,

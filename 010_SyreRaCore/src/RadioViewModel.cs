@@ -26,6 +26,11 @@ namespace SyreRa.Core
 
 
         public bool IsVideo { get; protected set; }
+        public string ListenButtonText => _translations.Media_Live_Listen;
+        public string PauseButtonText => _translations.Media_Pause;
+        public string WatchButtonText => _translations.Media_Live_Watch;
+        public Action Started { get; set; }
+        public Action Stopped { get; set; }
 
         public RadioViewModel(IPlayerManager playerManager, ITorreLor translations, ICIMAudienceManager audienceManager, IRTLStyles styles)
         {
@@ -43,6 +48,7 @@ namespace SyreRa.Core
         {
             await _playerManager.Activate();
             _playerManager.Buffering += HandleBuffering;
+            _playerManager.Stopped += (s, e) => Stopped?.Invoke();
         }
 
         public void Listen()
@@ -86,6 +92,8 @@ namespace SyreRa.Core
 
         void HandleBuffering(object sender, EventArgs e)
         {
+            if (IsPlaying)
+                Started?.Invoke();
         }
 
         /// <summary>

@@ -15,7 +15,7 @@ namespace SyreRa.Droid
 		{
 			_streamManager = streamManager;
 		}
-		public override async Task RecordPlayEvent(string streamUrl, int? duration = null, int? offset = null)
+		public override async Task RecordPlayEvent(string streamUrl, string radioName = null, int? duration = null, int? offset = null)
 		{
 			Console.WriteLine("Recording Play Event with duration : " + duration.ToString() + ", and offset : " + offset.ToString());
 			if (!duration.HasValue)
@@ -25,7 +25,7 @@ namespace SyreRa.Droid
 				int resultDuration = await GetDuration(streamUrl);
 				duration = resultDuration;
 			}
-			_streamManager.RecordPlayEvent(duration.Value);
+			_streamManager.RecordPlayEvent(duration.Value, radioName);
 		}
 		public override void RecordStopEvent(int offset = 0)
 		{
@@ -62,6 +62,16 @@ namespace SyreRa.Droid
 		public override void RecordPauseEvent(int currentPositionInSeconds)
 		{
 			_streamManager.RecordPauseEvent(currentPositionInSeconds);
+		}
+
+		public override void Reset()
+		{
+			_streamManager.ResetCurrentProgram();
+		}
+
+		public override void CreateProgram(string programName)
+		{
+			_streamManager.CreateProgram(programName);
 		}
 	}
 }

@@ -89,27 +89,27 @@ namespace SyreRa.Droid
 
                 switch (eventType)
                 {
-                case CIMEventType.PLAY:
+                case CIMEventType.Play:
                     gemEventType = Player.EventType.Play;
                     break;
                 
-                case CIMEventType.PAUSE:
+                case CIMEventType.Pause:
                     gemEventType = Player.EventType.Pause;
                     break;
 
-                case CIMEventType.COMPLETE:
+                case CIMEventType.Complete:
                     gemEventType = Player.EventType.Complete;
                     break;
 
-                case CIMEventType.SEEK:
+                case CIMEventType.Seek:
                     gemEventType = Player.EventType.Seek;
                     break;
                 
-                case CIMEventType.STOP:
+                case CIMEventType.Stop:
                     gemEventType = Player.EventType.Stop;
                     break;
 
-                case CIMEventType.CLOSE:
+                case CIMEventType.Close:
                     gemEventType = Player.EventType.Close;
                     break;
 

@@ -3,7 +3,6 @@ using Android.Views;
 using Android.Widget;
 using AndroidX.RecyclerView.Widget;
 using Com.Nostra13.Universalimageloader.Core;
-using Com.Nostra13.Universalimageloader.Core.Display;
 using SyreRa.Core;
 
 namespace SyreRa.Droid

@@ -2,7 +2,6 @@ using Android.Views;
 using Android.Widget;
 using AndroidX.RecyclerView.Widget;
 using PelnoLia.Framework.Droid;
-using SyreRa.Droid.Resources;
 using SyreRa.Core;
 
 namespace SyreRa.Droid

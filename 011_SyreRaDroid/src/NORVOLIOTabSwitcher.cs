@@ -53,13 +53,13 @@ namespace SyreRa.Droid
 			var buttonIndex = (NORVOLIOTabIndex)(-1);
 			switch (index)
 			{
-				case NORVOLIOTabIndex.Radio:
+				case NORVOLIOTabIndex.Radios:
 					type = this.RadioFragmentType;
-					buttonIndex = NORVOLIOTabIndex.Radio;
+					buttonIndex = NORVOLIOTabIndex.Radios;
 					break;
-				case NORVOLIOTabIndex.Message:
+				case NORVOLIOTabIndex.Replay:
 					type = MessageFragmentType;
-					buttonIndex = NORVOLIOTabIndex.Message;
+					buttonIndex = NORVOLIOTabIndex.Replay;
 					break;
 				case NORVOLIOTabIndex.News:
 					type = NewsFragmentType;

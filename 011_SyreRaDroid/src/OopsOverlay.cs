@@ -53,7 +53,7 @@ namespace SyreRa.Droid
             oops.SetFont(styles.Fonts.Medium);
 
             var noData = new TextView(Context);
-            noData.Text = translations.Common_No_Data;
+            noData.Text = translations.Common_Error_No_Data;
             noData.SetTextColor(styles.Colors.SecondaryTheme.ToNative());
             noData.SetFont(styles.Fonts.Medium);
 

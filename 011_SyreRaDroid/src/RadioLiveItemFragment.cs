@@ -124,7 +124,7 @@ namespace SyreRa.Droid
             viewModel.Started = ShowPauseButton;
             viewModel.Stopped = ShowPlayButton;
 
-            if (viewModel.HasVideo)
+            if (viewModel.IsVideo)
             {
                 btWatch.Text = viewModel.WatchButtonText;
                 btWatch.Visibility = ViewStates.Visible;

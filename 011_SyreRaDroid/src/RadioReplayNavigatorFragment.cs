@@ -22,7 +22,7 @@ namespace SyreRa.Droid
 
 		protected override Fragment MakeRootFragment()
 		{
-			return new RadioReplayListsFragment();
+			return new ReplaysFragment();
 		}
 	}
 }

@@ -13,9 +13,9 @@ namespace SyreRa.Droid
         protected override void OnCreateTabs() {
 
             ITorreLor translations = Dependency.Instance.Resolve<ITorreLor>();
-            AddTab(translations.Media_Live_Title, typeof(RadioLiveNavigatorFragment));
+            AddTab(translations.Tab_Live_Title, typeof(RadioLiveNavigatorFragment));
             AddTab(translations.Media_Webradios_Title, typeof(WebradiosNavigatorFragment));
-            AddTab(translations.Media_Replay_Title, typeof(RadioReplayNavigatorFragment));
+            AddTab(translations.Tab_Replay_Title, typeof(RadioReplayNavigatorFragment));
         }
 
     }

@@ -1,4 +1,3 @@
-using SyreRa.Droid.Resources;
 using Android.Views;
 using AndroidX.RecyclerView.Widget;
 using System;

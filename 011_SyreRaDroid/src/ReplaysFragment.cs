@@ -2,7 +2,6 @@ using Android.OS;
 using Android.Views;
 using AndroidX.RecyclerView.Widget;
 using AndroidX.SwipeRefreshLayout.Widget;
-using SyreRa.Droid.Resources;
 using System;
 using System.Threading.Tasks;
 using SyreRa.Core;

@@ -4,7 +4,6 @@ using Android.Widget;
 using AndroidX.RecyclerView.Widget;
 using Com.Nostra13.Universalimageloader.Core;
 using PelnoLia.Framework.Droid;
-using SyreRa.Droid.Resources;
 using System;
 using SyreRa.Core;
 

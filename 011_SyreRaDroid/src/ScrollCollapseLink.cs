@@ -4,7 +4,6 @@ using Android.Runtime;
 using Android.Util;
 using AndroidX.RecyclerView.Widget;
 using Java.Lang;
-using Xamarin.Forms;
 
 namespace SyreRa.Droid
 {

@@ -36,5 +36,11 @@ namespace SyreRa.Droid
             (ImageView as RatioImageView)?.SetRatio(Ratio);
             TitleView.SetFont(Styles.Fonts.Large);
         }
+
+        public SequenceViewHolder(View itemView, Action<int, SequenceViewHolder> onClick, IRTLStyles styles)
+            : this(itemView, (Action<ISequenceViewModel>)null)
+        {
+            itemView.Click += (s, e) => onClick?.Invoke(LayoutPosition, this);
+        }
     } 
 }

@@ -36,7 +36,7 @@ namespace SyreRa.Droid
             recyclerViewWebradios.AddItemDecoration(new GridSpacingItemDecoration(spanCount, ItemSpacing, false));
             adapterWebradio = new WebradioAdapter();
             recyclerViewWebradios.SetAdapter(adapterWebradio);
-            adapterWebradio.OnClick += delegate (Core.IWebradioViewModel item)
+            adapterWebradio.OnClick += delegate (Core.IWebRadioViewModel item)
             {
                 // Only flags the tap; the audience event waits until the screen becomes visible
                 // again.

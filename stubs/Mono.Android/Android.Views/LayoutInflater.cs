@@ -74,6 +74,7 @@ namespace Android.Views {
 
 		int Size (string value, int otherwise)
 		{
+			value = ResourceTable.Resolve (value);
 			if (value == null)
 				return otherwise;
 			if (value == "match_parent" || value == "fill_parent")

@@ -265,6 +265,8 @@ namespace Android.Views {
 				RemoveView (c);
 		}
 
+		public virtual bool OnInterceptTouchEvent (MotionEvent ev) => false;
+
 		protected virtual LayoutParams GenerateDefaultLayoutParams () => new LayoutParams (LayoutParams.WrapContent, LayoutParams.WrapContent);
 
 		internal LayoutParams DefaultLayoutParams () => GenerateDefaultLayoutParams ();

@@ -148,6 +148,8 @@ namespace Android.Widget {
 		public void SetImageDrawable (Drawable drawable) => Drawable = drawable;
 		public void SetImageResource (int resId) => Drawable = Drawable.FromResource (resId);
 		public void SetImageBitmap (Bitmap bm) => Drawable = bm == null ? null : new BitmapDrawable (Resources, bm);
+		public ColorFilter ColorFilter { get; private set; }
+		public void SetColorFilter (Color color, PorterDuff.Mode mode) => ColorFilter = new ColorFilter ();
 		public void SetScaleType (ScaleType scaleType) { }
 		public void SetAdjustViewBounds (bool adjustViewBounds) { }
 

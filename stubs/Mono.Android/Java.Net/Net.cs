@@ -1,4 +1,5 @@
-// Stand-in for Mono.Android's java.net types the bindings name (peers only: no Java behind them).
+// Stand-in for Mono.Android's java.net types the bindings name (peers only: no Java behind them);
+// URL(string).OpenConnection().InputStream reads the URL over HTTP.
 using System;
 using Android.Runtime;
 
@@ -23,6 +24,13 @@ namespace Java.Net {
 		public URLConnection (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		readonly string url;
+
+		internal URLConnection (string url) { this.url = url; }
+
+		/// <summary>The body of an HTTP GET of the URL.</summary>
+		public System.IO.Stream InputStream => new System.Net.Http.HttpClient ().GetStreamAsync (url).GetAwaiter ().GetResult ();
 	}
 
 	[Register ("java/net/HttpURLConnection", DoNotGenerateAcw = true)]
@@ -44,6 +52,12 @@ namespace Java.Net {
 		public URL (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		readonly string spec;
+
+		public URL (string spec) { this.spec = spec; }
+
+		public URLConnection OpenConnection () => new URLConnection (spec);
 	}
 
 	[Register ("java/net/CookieStore", "", "Java.Net.ICookieStoreInvoker")]
