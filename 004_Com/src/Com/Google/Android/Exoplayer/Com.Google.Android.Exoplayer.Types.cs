@@ -97,7 +97,7 @@ namespace Com.Google.Android.Exoplayer {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.google.android.exoplayer']/class[@name='TrackRenderer']"
 	[global::Android.Runtime.Register ("com/google/android/exoplayer/TrackRenderer", DoNotGenerateAcw=true)]
-	public partial class TrackRenderer : global::Java.Lang.Object {
+	public partial class TrackRenderer : global::Java.Lang.Object, global::Com.Google.Android.Exoplayer.IExoPlayerExoPlayerComponent {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/google/android/exoplayer/TrackRenderer", typeof (TrackRenderer));
 
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
@@ -110,6 +110,21 @@ namespace Com.Google.Android.Exoplayer {
 
 		protected TrackRenderer (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.exoplayer']/class[@name='TrackRenderer']/method[@name='handleMessage' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='java.lang.Object']]"
+		[Register ("handleMessage", "(ILjava/lang/Object;)V", "GetHandleMessage_ILjava_lang_Object_Handler")]
+		public virtual unsafe void HandleMessage (int p0, global::Java.Lang.Object p1)
+		{
+			const string __id = "handleMessage.(ILjava/lang/Object;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue (p0);
+				__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (p1);
+			}
 		}
 	}
 }
