@@ -318,7 +318,7 @@ namespace SyreRa.Droid
                 // refers to this start.
                 _timeManager.SetCurrentTime();
 
-                _cim.RecordPlayEvent(CurrentStreamUrl, _timeManager.MostRecentLiveOffset, null);
+                _cim.RecordPlayEvent(CurrentStreamUrl, null, _timeManager.MostRecentOffet, null);
 
                 if (self.IsVideo)
                 {

@@ -9,7 +9,6 @@ using Android.OS;
 using Android.Runtime;
 using Android.Views;
 using Android.Widget;
-using DrawableExtraction;
 using FFImageLoading;
 using FFImageLoading.Views;
 using PelnoLia.Framework.Core;
