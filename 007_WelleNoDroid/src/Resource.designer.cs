@@ -23,6 +23,27 @@ namespace WelleNo.Droid {
         
         public partial class Styleable {
             
+            // The styleable attribute arrays, assigned in the static constructor.
+            public static int[] ActionBar, ActionBarLayout, ActionMenuItemView, ActionMenuView, ActionMode,
+                ActivityChooserView, AdsAttrs, AlertDialog, AnimatedStateListDrawableCompat,
+                AnimatedStateListDrawableItem, AnimatedStateListDrawableTransition, AppBarLayout,
+                AppBarLayoutStates, AppBarLayout_Layout, AppCompatImageView, AppCompatSeekBar,
+                AppCompatTextHelper, AppCompatTextView, AppCompatTheme, BottomAppBar, BottomNavigationView,
+                BottomSheetBehavior_Layout, ButtonBarLayout, CardView, Chip, ChipGroup,
+                CollapsingToolbarLayout, CollapsingToolbarLayout_Layout, ColorStateListItem, CompoundButton,
+                ConstraintLayout_Layout, ConstraintLayout_placeholder, ConstraintSet, CoordinatorLayout,
+                CoordinatorLayout_Layout, DesignTheme, DrawerArrowToggle, FloatingActionButton,
+                FloatingActionButton_Behavior_Layout, FlowLayout, FlowLayout_LayoutParams, FontFamily,
+                FontFamilyFont, ForegroundLinearLayout, Fragment, FragmentContainerView, GradientColor,
+                GradientColorItem, InlineInAppView, LinearConstraintLayout, LinearLayoutCompat,
+                LinearLayoutCompat_Layout, ListPopupWindow, LoadingImageView, MaterialButton,
+                MaterialCardView, MaterialComponentsTheme, MenuGroup, MenuItem, MenuView, NavigationView,
+                PlayPauseButton, PopupWindow, PopupWindowBackgroundState, RecycleListView, RecyclerView,
+                RMSwitch, RMTristateSwitch, ScrimInsetsFrameLayout, ScrollingViewBehavior_Layout,
+                SearchView, SignInButton, Snackbar, SnackbarLayout, Spinner, StateListDrawable,
+                StateListDrawableItem, SwitchCompat, TabItem, TabLayout, TextAppearance, TextInputLayout,
+                ThemeEnforcement, Toolbar, View, ViewBackgroundHelper, ViewStubCompat;
+            
             static Styleable() {
                 ActionBar = new int[] {
                         2130903093,

@@ -1,6 +1,6 @@
 using Android.App;
 using Android.Runtime;
-using Com.Colosoftwares.Didomilib;
+using Com.Lorvotix.Didomilib;
 using Fabric;
 using WelleNo.Core;
 using PelnoLia.Framework.Core;

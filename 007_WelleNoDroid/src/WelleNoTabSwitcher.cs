@@ -10,5 +10,6 @@ namespace WelleNo.Droid
         /// </summary>
         protected override Type RadioFragmentType => typeof(RadioLiveNavigatorFragment);
         protected override Type MessageFragmentType => typeof(RadioReplayNavigatorFragment);
+        protected override Type NewsFragmentType => typeof(ArticlesNavigatorFragment);
     }
 }

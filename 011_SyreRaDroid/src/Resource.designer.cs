@@ -79,6 +79,11 @@ namespace SyreRa.Droid
             public const int tvTitle = 0x7f080025;
             public const int vgPodcastControl = 0x7f080026;
             public const int viewPager = 0x7f080027;
+            public const int btOpenPlaylist = 0x7f080028;
+            public const int content = 0x7f080029;
+            public const int footer = 0x7f08002a;
+            public const int header = 0x7f08002b;
+            public const int tabBar = 0x7f08002c;
         }
 
         public partial class Layout
@@ -97,6 +102,7 @@ namespace SyreRa.Droid
             public const int item_replay_sequencelist = 0x7f0a000b;
             public const int item_webradio = 0x7f0a000c;
             public const int radio_live_item = 0x7f0a000d;
+            public const int activity_home = 0x7f0a000e;
         }
 
         public partial class String

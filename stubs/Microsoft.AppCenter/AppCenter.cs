@@ -4,6 +4,18 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 
+namespace Microsoft.AppCenter
+{
+    public static class AppCenter
+    {
+        public static void Start(string appSecret, params Type[] services)
+        {
+            foreach (var service in services)
+                Trace.WriteLine("AppCenter started: " + service.Name);
+        }
+    }
+}
+
 namespace Microsoft.AppCenter.Crashes
 {
     public static class Crashes

@@ -2,6 +2,7 @@
 // NuGet): only the members the project calls. DisplayImage downloads the image over HTTP, keeps it
 // in a memory cache and sets it on the view on the UI thread, telling the listener as it goes;
 // LoadImageSync downloads on the calling thread. Md5FileNameGenerator names a file by the MD5 of a key.
+// Init takes the app's configuration (the default one: memory cache, HTTP downloads).
 using System;
 using System.Collections.Generic;
 using System.Net.Http;
@@ -22,6 +23,10 @@ namespace Com.Nostra13.Universalimageloader.Core {
 		readonly Dictionary<string, Bitmap> memory = new Dictionary<string, Bitmap> ();
 
 		public static ImageLoader Instance { get; } = new ImageLoader ();
+
+		public ImageLoaderConfiguration Configuration { get; private set; }
+
+		public void Init (ImageLoaderConfiguration configuration) => Configuration = configuration;
 
 		public void DisplayImage (string uri, ImageView imageView, IImageLoadingListener listener)
 		{
@@ -64,6 +69,10 @@ namespace Com.Nostra13.Universalimageloader.Core {
 			}
 			return bitmap;
 		}
+	}
+
+	public class ImageLoaderConfiguration : Java.Lang.Object {
+		public static ImageLoaderConfiguration CreateDefault (Android.Content.Context context) => new ImageLoaderConfiguration ();
 	}
 }
 

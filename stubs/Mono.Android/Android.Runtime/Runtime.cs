@@ -1,5 +1,5 @@
 // Stand-in for Mono.Android's Android.Runtime basics the bindings use: RegisterAttribute,
-// JniHandleOwnership, IJavaObject, XAPeerMembers, JNINativeWrapper, TypeManager.
+// JniHandleOwnership, IJavaObject, XAPeerMembers, JNINativeWrapper, TypeManager, ResourceIdManager.
 using System;
 using Java.Interop;
 
@@ -49,5 +49,11 @@ namespace Android.Runtime {
 		}
 
 		public static string LookupTypeMapping (string[] mappings, string javaType) => null;
+	}
+
+	/// <summary>Called by an app's Resource designer; the host merges every assembly's ids when
+	/// resources are first read (ResourceTable), so there is nothing to update.</summary>
+	public static class ResourceIdManager {
+		public static void UpdateIdValues () { }
 	}
 }

@@ -1,0 +1,190 @@
+// Stand-in for the Android device the app runs on: it does the host's part and no more. It installs
+// the station server's certificate as a trusted root (as a device owner would), starts the app on
+// the host stand-in (Application, then the launcher activity), runs the UI thread, and prints the
+// screen as text (the view tree: class, id name, texts, image sources, visibility; Gone views are
+// skipped) after each command read from standard input, one a line:
+//   screen | tap <id-or-text> | type <id> <text> | back | wait <ms> | quit   (EOF also quits)
+// The app's settings (WELLENO_CONFIG_URL, WEBRADIO_API_URL) come from the environment. The app's own
+// console output goes to stderr (the device log); the screens go to stdout.
+using System;
+using System.IO;
+using System.Linq;
+using System.Net.Security;
+using System.Net.Sockets;
+using System.Security.Cryptography.X509Certificates;
+using System.Text;
+using System.Threading;
+using Android.App;
+using Android.OS;
+using Android.Views;
+using Android.Widget;
+using AndroidX.ViewPager.Widget;
+
+public static class Device
+{
+    static TextWriter screen;
+
+    public static void Main()
+    {
+        screen = Console.Out;
+        Console.SetOut(Console.Error);
+        Looper.UncaughtException += e => Console.Error.WriteLine("E/AndroidRuntime: " + e);
+        var certificate = TrustStationServer();
+        try
+        {
+            AndroidHost.Start(typeof(WelleNo.Droid.WelleNoApplication).Assembly);
+            Settle(1500);
+            Print();
+            string line;
+            while ((line = Console.In.ReadLine()) != null)
+            {
+                var parts = line.Trim().Split(' ', 3, StringSplitOptions.RemoveEmptyEntries);
+                if (parts.Length == 0)
+                    continue;
+                if (parts[0] == "quit")
+                    break;
+                try
+                {
+                    Run(parts);
+                }
+                catch (Exception e)
+                {
+                    screen.WriteLine("error: " + (e.InnerException ?? e).Message);
+                }
+                Print();
+            }
+        }
+        finally
+        {
+            if (certificate != null)
+                using (var store = new X509Store(StoreName.Root, StoreLocation.CurrentUser))
+                {
+                    store.Open(OpenFlags.ReadWrite);
+                    store.Remove(certificate);
+                }
+        }
+    }
+
+    static void Run(string[] c)
+    {
+        switch (c[0])
+        {
+            case "screen":
+                break;
+            case "tap":
+                var target = string.Join(" ", c.Skip(1));
+                AndroidHost.Run(() => (Find(v => v.IdName == target) ?? Find(v => (v as TextView)?.Text == target)
+                    ?? throw new ArgumentException("nothing to tap: " + target)).PerformClick());
+                Settle(500);
+                break;
+            case "type":
+                AndroidHost.Run(() =>
+                {
+                    var field = Find(v => v.IdName == c[1]) as TextView ?? throw new ArgumentException("no text field: " + c[1]);
+                    field.RequestFocus();
+                    field.Text = c.Length > 2 ? c[2] : "";
+                });
+                Settle(200);
+                break;
+            case "back":
+                AndroidHost.Back();
+                Settle(500);
+                break;
+            case "wait":
+                Settle(int.Parse(c[1]));
+                break;
+            default:
+                throw new ArgumentException("commands: screen, tap <id-or-text>, type <id> <text>, back, wait <ms>, quit");
+        }
+    }
+
+    /// <summary>Lets the app work for a while (network answers, posted UI work), then waits for the UI thread.</summary>
+    static void Settle(int ms)
+    {
+        AndroidHost.WaitIdle();
+        Thread.Sleep(ms);
+        AndroidHost.WaitIdle();
+    }
+
+    static View[] Roots() => AndroidHost.Dialogs.Select(d => (View)d.View).Reverse()
+        .Concat(new[] { AndroidHost.CurrentActivity?.Window.DecorView }).Where(v => v != null).ToArray();
+
+    /// <summary>The views on screen: not Gone, and of a pager only the page shown.</summary>
+    static System.Collections.Generic.IEnumerable<(View View, int Depth)> Shown(View v, int depth)
+    {
+        if (v.Visibility == ViewStates.Gone)
+            yield break;
+        yield return (v, depth);
+        if (v is ViewPager pager)
+        {
+            if (pager.CurrentPageView != null)
+                foreach (var x in Shown(pager.CurrentPageView, depth + 1))
+                    yield return x;
+        }
+        else if (v is ViewGroup group)
+        {
+            for (int i = 0; i < group.ChildCount; i++)
+                foreach (var x in Shown(group.GetChildAt(i), depth + 1))
+                    yield return x;
+        }
+    }
+
+    static View Find(Func<View, bool> match) => Roots().SelectMany(r => Shown(r, 0)).Select(x => x.View).FirstOrDefault(match);
+
+    static void Print()
+    {
+        var text = AndroidHost.Run(() =>
+        {
+            var sb = new StringBuilder();
+            var activity = AndroidHost.CurrentActivity;
+            sb.AppendLine("== " + (activity?.GetType().Name ?? "(no activity)") + (AndroidHost.Dialogs.Count > 0 ? " + dialog" : ""));
+            foreach (var root in Roots())
+                foreach (var (v, depth) in Shown(root, 0))
+                {
+                    sb.Append(new string(' ', depth * 2)).Append(v.GetType().Name);
+                    if (v.IdName != null)
+                        sb.Append(" #").Append(v.IdName);
+                    if (v is TextView t && !string.IsNullOrEmpty(t.Text))
+                        sb.Append(" \"").Append(t.Text).Append('"');
+                    if (v is TextView h && !string.IsNullOrEmpty(h.Hint))
+                        sb.Append(" hint=\"").Append(h.Hint).Append('"');
+                    if (v is ImageView i && i.ImageSource != null)
+                        sb.Append(" src=").Append(i.ImageSource);
+                    if (v.Visibility == ViewStates.Invisible)
+                        sb.Append(" (invisible)");
+                    if (!v.Enabled)
+                        sb.Append(" (disabled)");
+                    sb.AppendLine();
+                }
+            return sb.ToString();
+        });
+        screen.Write(text);
+        screen.WriteLine("--");
+        screen.Flush();
+    }
+
+    /// <summary>
+    /// The station server answers TLS on its own port with a certificate it made at start; the
+    /// device takes it from the handshake and trusts it while the app runs, as the tests do.
+    /// </summary>
+    static X509Certificate2 TrustStationServer()
+    {
+        var url = System.Environment.GetEnvironmentVariable("WELLENO_CONFIG_URL");
+        if (url == null)
+            return null;
+        var uri = new Uri(url);
+        X509Certificate2 certificate = null;
+        using (var client = new TcpClient(uri.Host, uri.Port))
+        using (var tls = new SslStream(client.GetStream(), false, (s, cert, chain, errors) => true))
+        {
+            tls.AuthenticateAsClient(uri.Host);
+            certificate = X509CertificateLoader.LoadCertificate(tls.RemoteCertificate.GetRawCertData());
+        }
+        using (var store = new X509Store(StoreName.Root, StoreLocation.CurrentUser))
+        {
+            store.Open(OpenFlags.ReadWrite);
+            store.Add(certificate);
+        }
+        return certificate;
+    }
+}
