@@ -64,6 +64,8 @@ namespace SyreRa.Droid
             _tabSwitcher = Dependency.Instance.Resolve<IRTLTabSwitcher>();
 
             SetTabBar();
+            // The station's configuration (its feeds and streams) is loaded before any tab shows.
+            await Dependency.Instance.Resolve<IAppViewModel>().UpdateConfigAsync();
             ShowTab(NORVOLIOTabIndex.Radios);
             await SetMiniPlayer();
         }

@@ -35,6 +35,10 @@ namespace SyreRa.Droid
             public const int sequence_placeholder = 0x7f07000d;
             public const int sound = 0x7f07000e;
             public const int watch = 0x7f07000f;
+            public const int deezer = 0x7f070010;
+            public const int facebook = 0x7f070011;
+            public const int instagram = 0x7f070012;
+            public const int twittertint = 0x7f070013;
         }
 
         public partial class Id

@@ -9,7 +9,7 @@ namespace SyreRa.Droid
 {
     /// <summary>
     /// Registers the Android side: the device's language and screen, the logger, the audience,
-    /// stream and analytics services, the clock, the player id and the remote player.
+    /// stream and analytics services, the clock, the player id, the IcePlayer service and the remote player.
     /// </summary>
     public class SetupNORVOLIODroid : IDependencySetup
     {
@@ -25,6 +25,7 @@ namespace SyreRa.Droid
             injector.RegisterSingleton<NORVOLIOExceptionReporter, IRTLExceptionReporter>();
             injector.RegisterSingleton<FirebaseAnalytics, IFirebaseAnalytics>();
             injector.RegisterSingleton<RemotePlayerManager, IRemotePlayerManager>();
+            injector.RegisterSingleton<IcePlayerClient, IIcePlayer>();
             injector.RegisterFactory<TimeProvider, ITimeProvider>();
             injector.RegisterFactory<AndroidPlayerId, IPlayerId>();
             injector.RegisterFactory<TwitterConnector, ITwitterConnector>();

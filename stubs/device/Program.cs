@@ -3,7 +3,8 @@
 // the host stand-in (Application, then the launcher activity), runs the UI thread, and prints the
 // screen as text (the view tree: class, id name, texts, image sources, visibility; Gone views are
 // skipped) after each command read from standard input, one a line:
-//   screen | tap <id-or-text> | type <id> <text> | back | wait <ms> | quit   (EOF also quits)
+//   screen | tap <id-or-text> | type <id> <text> | swipe <pager-id> <page> | back | wait <ms> | quit
+// (EOF also quits). A pager shows only its current page, with its number.
 // The app's settings (WELLENO_CONFIG_URL, WEBRADIO_API_URL) come from the environment. The app's own
 // console output goes to stderr (the device log); the screens go to stdout.
 using System;
@@ -86,6 +87,11 @@ public static class Device
                 });
                 Settle(200);
                 break;
+            case "swipe":
+                AndroidHost.Run(() => (Find(v => v.IdName == c[1]) as ViewPager ?? throw new ArgumentException("no pager: " + c[1]))
+                    .SetCurrentItem(int.Parse(c[2]) - 1, true));
+                Settle(500);
+                break;
             case "back":
                 AndroidHost.Back();
                 Settle(500);
@@ -94,7 +100,7 @@ public static class Device
                 Settle(int.Parse(c[1]));
                 break;
             default:
-                throw new ArgumentException("commands: screen, tap <id-or-text>, type <id> <text>, back, wait <ms>, quit");
+                throw new ArgumentException("commands: screen, tap <id-or-text>, type <id> <text>, swipe <pager-id> <page>, back, wait <ms>, quit");
         }
     }
 
@@ -150,6 +156,8 @@ public static class Device
                         sb.Append(" hint=\"").Append(h.Hint).Append('"');
                     if (v is ImageView i && i.ImageSource != null)
                         sb.Append(" src=").Append(i.ImageSource);
+                    if (v is ViewPager p && p.Adapter != null && p.Adapter.Count > 1)
+                        sb.Append(" page ").Append(p.CurrentItem + 1).Append('/').Append(p.Adapter.Count);
                     if (v.Visibility == ViewStates.Invisible)
                         sb.Append(" (invisible)");
                     if (!v.Enabled)

@@ -9,7 +9,7 @@ using Android.Runtime;
 namespace Android.Content {
 
 	[Register ("android/content/Context", DoNotGenerateAcw = true)]
-	public class Context : Java.Lang.Object {
+	public partial class Context : Java.Lang.Object {
 		public const string InputMethodService = "input_method";
 
 		public Context (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)

@@ -131,6 +131,10 @@ namespace Android.Views {
 					return t;
 				var own = typeof (View).Assembly;
 				t = name == "View" ? typeof (View) : name.Contains ('.') ? null : own.GetType ("Android.Widget." + name) ?? own.GetType ("Android.Views." + name) ?? own.GetType ("Android.Webkit." + name);
+				// A custom view's library may not be loaded yet: load what the loaded assemblies reference.
+				if (t == null)
+					foreach (var n in AppDomain.CurrentDomain.GetAssemblies ().Where (a => !a.IsDynamic).SelectMany (a => a.GetReferencedAssemblies ()).ToArray ())
+						try { Assembly.Load (n); } catch (Exception) { }
 				t ??= AppDomain.CurrentDomain.GetAssemblies ().Where (a => !a.IsDynamic)
 					.SelectMany (a => { try { return a.GetTypes (); } catch (ReflectionTypeLoadException x) { return x.Types.Where (y => y != null).ToArray (); } })
 					.FirstOrDefault (x => typeof (View).IsAssignableFrom (x) && string.Equals (x.FullName, name, StringComparison.OrdinalIgnoreCase));
