@@ -33,6 +33,7 @@ public static class Device
         var certificate = TrustStationServer();
         try
         {
+            JavaServices.JavaServices.Install();
             AndroidHost.Start(typeof(WelleNo.Droid.WelleNoApplication).Assembly);
             Settle(1500);
             Print();

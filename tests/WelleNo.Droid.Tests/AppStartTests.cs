@@ -13,57 +13,90 @@ using Id = SyreRa.Droid.Resource.Id;
 
 namespace WelleNo.Droid.Tests
 {
-    public class AppStartTests
+    /// <summary>
+    /// The app as the device starts it, once per test run (its container is static), on a Belgian
+    /// phone, with the Java-side stand-ins installed, against the station server.
+    /// </summary>
+    public class AppFixture : IDisposable
     {
-        static T Eventually<T>(Func<T> read, Func<T, bool> done)
+        public StationServer.StationServer Server { get; }
+        readonly X509Certificate2 trusted;
+
+        public AppFixture()
+        {
+            Environment.SetEnvironmentVariable("SETTINGS_DIR", Path.Combine(Path.GetTempPath(), "welleno-tests-" + Guid.NewGuid()));
+            Environment.SetEnvironmentVariable("TZ", "Europe/Brussels");
+            TimeZoneInfo.ClearCachedData();
+            Server = StationServer.StationServer.Start();
+            Environment.SetEnvironmentVariable("WELLENO_CONFIG_URL", Server.ConfigUrl);
+            Environment.SetEnvironmentVariable("WEBRADIO_API_URL", Server.WebRadioApiUrl);
+            trusted = X509CertificateLoader.LoadCertificate(Server.Certificate.RawData);
+            using (var store = new X509Store(StoreName.Root, StoreLocation.CurrentUser))
+            {
+                store.Open(OpenFlags.ReadWrite);
+                store.Add(trusted);
+            }
+            JavaServices.JavaServices.Install();
+            AndroidHost.Start(typeof(WelleNoApplication).Assembly);
+        }
+
+        public WelleNoHomeActivity Home => (WelleNoHomeActivity)Eventually(() => AndroidHost.CurrentActivity, a => a is WelleNoHomeActivity);
+
+        public static T Eventually<T>(Func<T> read, Func<T, bool> done)
         {
             for (int i = 0; i < 200 && !AndroidHost.Run(() => done(read())); i++) Thread.Sleep(50);
             return AndroidHost.Run(read);
         }
 
+        public void Dispose()
+        {
+            using (var store = new X509Store(StoreName.Root, StoreLocation.CurrentUser))
+            {
+                store.Open(OpenFlags.ReadWrite);
+                store.Remove(trusted);
+            }
+            Server.Dispose();
+        }
+    }
+
+    [CollectionDefinition("app")]
+    public class AppCollection : ICollectionFixture<AppFixture> { }
+
+    [Collection("app")]
+    public class AppStartTests
+    {
+        readonly AppFixture app;
+
+        public AppStartTests(AppFixture app)
+        {
+            this.app = app;
+        }
+
         /// <summary>
-        /// The app as the device starts it, on a Belgian phone, against the station server: splash,
-        /// then the home screen with its tab bar, the mini player's current song and, on the live
-        /// tab, the audio station's show on air from the EPG; a tap on a tab switches it.
+        /// Splash, then the home screen with its tab bar, the mini player's current song and, on the
+        /// live tab, the audio station's show on air from the EPG; a tap on a tab switches it.
         /// </summary>
         [Fact]
         public void AppStartsOnTheHomeScreenWithTheLiveTab()
         {
-            Environment.SetEnvironmentVariable("SETTINGS_DIR", Path.Combine(Path.GetTempPath(), "welleno-tests-" + Guid.NewGuid()));
-            Environment.SetEnvironmentVariable("TZ", "Europe/Brussels");
-            TimeZoneInfo.ClearCachedData();
-            using var server = StationServer.StationServer.Start();
-            Environment.SetEnvironmentVariable("WELLENO_CONFIG_URL", server.ConfigUrl);
-            Environment.SetEnvironmentVariable("WEBRADIO_API_URL", server.WebRadioApiUrl);
-            var trusted = X509CertificateLoader.LoadCertificate(server.Certificate.RawData);
-            using var store = new X509Store(StoreName.Root, StoreLocation.CurrentUser);
-            store.Open(OpenFlags.ReadWrite);
-            store.Add(trusted);
-            try
-            {
-                AndroidHost.Start(typeof(WelleNoApplication).Assembly);
+            var home = app.Home;
+            Assert.Single(AndroidHost.Activities);
+            var tabs = AndroidHost.Run(() => home.FindViewById<LinearLayout>(Id.tabBar));
+            Assert.Equal(new[] { "DIRECT", "REPLAY", "CONSENTEMENT" }, AndroidHost.Run(() =>
+                Enumerable.Range(0, tabs.ChildCount).Select(i => ((Button)tabs.GetChildAt(i)).Text).ToArray()));
+            Assert.NotNull(AndroidHost.Run(() => home.FindViewById<SyreRa.Droid.HeaderView>(Id.header)));
+            Assert.Equal("Angèle", AppFixture.Eventually(() => home.FindViewById<TextView>(Id.ArtistLabel).Text, t => t == "Angèle"));
 
-                var home = Eventually(() => AndroidHost.CurrentActivity, a => a is WelleNoHomeActivity);
-                Assert.Single(AndroidHost.Activities);
-                var tabs = AndroidHost.Run(() => home.FindViewById<LinearLayout>(Id.tabBar));
-                Assert.Equal(new[] { "DIRECT", "REPLAY", "CONSENTEMENT" }, AndroidHost.Run(() =>
-                    Enumerable.Range(0, tabs.ChildCount).Select(i => ((Button)tabs.GetChildAt(i)).Text).ToArray()));
-                Assert.NotNull(AndroidHost.Run(() => home.FindViewById<SyreRa.Droid.HeaderView>(Id.header)));
-                Assert.Equal("Angèle", Eventually(() => home.FindViewById<TextView>(Id.ArtistLabel).Text, t => t == "Angèle"));
+            var stations = AppFixture.Eventually(() => home.FindViewById<ViewPager>(Id.pager), p => p?.Adapter?.Count == 2);
+            AndroidHost.Run(() => stations.SetCurrentItem(1, false));
+            var expected = DateTime.UtcNow.Hour < 12 ? "Julie Dumont" : "Le Mix du soir";
+            Assert.Equal(expected, AppFixture.Eventually(() => stations.CurrentPageView.FindViewById<TextView>(Id.tvAnimator).Text, t => t == expected));
 
-                var stations = Eventually(() => home.FindViewById<ViewPager>(Id.pager), p => p?.Adapter?.Count == 2);
-                AndroidHost.Run(() => stations.SetCurrentItem(1, false));
-                var expected = DateTime.UtcNow.Hour < 12 ? "Julie Dumont" : "Le Mix du soir";
-                Assert.Equal(expected, Eventually(() => stations.CurrentPageView.FindViewById<TextView>(Id.tvAnimator).Text, t => t == expected));
-
-                AndroidHost.Run(() => tabs.GetChildAt(1).PerformClick());
-                Assert.NotNull(Eventually(() => home.FindViewById(Id.recyclerViewList), v => v != null));
-                Assert.Null(AndroidHost.Run(() => home.FindViewById(Id.pager)));
-            }
-            finally
-            {
-                store.Remove(trusted);
-            }
+            AndroidHost.Run(() => tabs.GetChildAt(1).PerformClick());
+            Assert.NotNull(AppFixture.Eventually(() => home.FindViewById(Id.recyclerViewList), v => v != null));
+            Assert.Null(AndroidHost.Run(() => home.FindViewById(Id.pager)));
+            AndroidHost.Run(() => tabs.GetChildAt(0).PerformClick());
+            Assert.NotNull(AppFixture.Eventually(() => home.FindViewById(Id.pager), v => v != null));
         }
     }
 }
