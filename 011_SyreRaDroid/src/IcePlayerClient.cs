@@ -5,6 +5,7 @@ using Android.App;
 using Android.Content;
 using Android.OS;
 using Be.Norvolio.IcePlayer.Service;
+using PelnoLia.Framework.DependencyInjection;
 using SyreRa.Core;
 using PlayerState = SyreRa.Core.PlayerState;
 
@@ -12,8 +13,8 @@ namespace SyreRa.Droid
 {
     /// <summary>
     /// The IcePlayer service as the core's player: commands go to the bound service as messages
-    /// (sent once it is connected), and the service's state and metadata broadcasts are passed on
-    /// to the listeners.
+    /// (sent once it is connected); the service's player and metadata callbacks (its subclass
+    /// Service) and its position broadcasts are passed on to the listeners.
     /// </summary>
     public class IcePlayerClient : IcePlayerListenable, IIcePlayer
     {
@@ -33,7 +34,7 @@ namespace SyreRa.Droid
             {
                 _connection = new Connection(this);
                 _context.RegisterReceiver(new Receiver(this), new IntentFilter(PlayerService.IntentAction));
-                _context.BindService(new Intent(_context, typeof(PlayerService)), _connection, Bind.AutoCreate);
+                _context.BindService(new Intent(_context, typeof(Service)), _connection, Bind.AutoCreate);
             }
             return Task.CompletedTask;
         }
@@ -64,35 +65,37 @@ namespace SyreRa.Droid
                 _service.Send(message);
         }
 
-        private void OnStateChanged(int state)
+        private void Report(PlayerState state, Action notify)
         {
-            switch (state)
+            State = state;
+            notify();
+        }
+
+        /// <summary>
+        /// The bound service; its callbacks report to the client, the container's IIcePlayer.
+        /// </summary>
+        public class Service : PlayerService
+        {
+            private static IcePlayerClient Client => (IcePlayerClient)Dependency.Instance.Resolve<IIcePlayer>();
+
+            public override void OnPlayerBuffering() => Client.Report(PlayerState.Buffering, Client.NotifyPlayerIsBuffering);
+
+            public override void OnPlayerPlaying() => Client.Report(PlayerState.Playing, Client.NotifyPlayerStarted);
+
+            public override void OnPlayerStopped() => Client.Report(PlayerState.Idle, Client.NotifyPlayerStopped);
+
+            public override void OnPlayerReachEnd() => Client.Report(PlayerState.Idle, Client.NotifyPlayerStoppedReachEnd);
+
+            /// <summary>
+            /// Listeners are told while the state still says playing, as the player manager reads it.
+            /// </summary>
+            public override void OnPlayerInterrupted()
             {
-                case PlayerService.StateBuffering:
-                    State = PlayerState.Buffering;
-                    NotifyPlayerIsBuffering();
-                    break;
-                case PlayerService.StatePlayingStarted:
-                    State = PlayerState.Playing;
-                    NotifyPlayerStarted();
-                    break;
-                case PlayerService.StatePlayingResumed:
-                    State = PlayerState.Playing;
-                    NotifyPlayerResumed();
-                    break;
-                case PlayerService.StateIdlePaused:
-                    State = PlayerState.Paused;
-                    NotifyPlayerPaused();
-                    break;
-                case PlayerService.StateIdleStopped:
-                    State = PlayerState.Idle;
-                    NotifyPlayerStopped();
-                    break;
-                case PlayerService.StateReachEnd:
-                    State = PlayerState.Idle;
-                    NotifyPlayerStoppedReachEnd();
-                    break;
+                Client.NotifyPlayerInterrupted();
+                Client.State = PlayerState.Idle;
             }
+
+            public override void OnMetadata(string metadata) => Client.NotifyMetadataUpdate(metadata);
         }
 
         private class Connection : Java.Lang.Object, IServiceConnection
@@ -122,12 +125,6 @@ namespace SyreRa.Droid
             {
                 switch (intent.GetIntExtra(PlayerService.ExtraPurpose, 0))
                 {
-                    case PlayerService.PurposeStateChange:
-                        _client.OnStateChanged(intent.GetIntExtra(PlayerService.ExtraState, PlayerService.StateUnknown));
-                        break;
-                    case PlayerService.PurposeMetadata:
-                        _client.NotifyMetadataUpdate(intent.GetStringExtra(PlayerService.ExtraMetadata));
-                        break;
                     case PlayerService.PurposeGetPlayerPosition:
                         _client.NotifyPlayerCurrentPosition(intent.GetIntExtra(PlayerService.ExtraCurrentPosition, 0));
                         break;

@@ -12,6 +12,7 @@ namespace JavaServices
             if (installed)
                 return;
             installed = true;
+            IcePlayerService.Install();
         }
     }
 }
