@@ -94,8 +94,14 @@ namespace SyreRa.Droid
                 jalralorParams.ShowTitle = _viewModel.ShowTitle;
                 jalralorParams.EpisodeTitle = podcast.Title;
 
+                // While the player is still opening a stream (buffering, not yet playing), a tap is
+                // not taken; otherwise the tapped podcast plays, or pauses if it is the one playing.
                 var mini = Dependency.Instance.Resolve<IMiniPlayerViewModel>();
-                _ = !mini.IsPlaying && mini.IsBuffering;
+                if (!mini.IsPlaying && mini.IsBuffering)
+                    return;
+
+                _viewModel.SelectedPodcast = podcast;
+                podcast.TogglePlayPaused();
             }
         }
 

@@ -75,7 +75,7 @@ public static class Device
                 break;
             case "tap":
                 var target = string.Join(" ", c.Skip(1));
-                AndroidHost.Run(() => (Find(v => v.IdName == target) ?? Find(v => (v as TextView)?.Text == target)
+                AndroidHost.Run(() => Clickable(Find(v => v.IdName == target) ?? Find(v => (v as TextView)?.Text == target)
                     ?? throw new ArgumentException("nothing to tap: " + target)).PerformClick());
                 Settle(500);
                 break;
@@ -134,6 +134,15 @@ public static class Device
                 foreach (var x in Shown(group.GetChildAt(i), depth + 1))
                     yield return x;
         }
+    }
+
+    /// <summary>As a touch does, a tap on a view with no click listener goes to the nearest ancestor that has one.</summary>
+    static View Clickable(View v)
+    {
+        for (var p = v; p != null; p = p.Parent as View)
+            if (p.HasOnClickListeners)
+                return p;
+        return v;
     }
 
     static View Find(Func<View, bool> match) => Roots().SelectMany(r => Shown(r, 0)).Select(x => x.View).FirstOrDefault(match);
