@@ -4,6 +4,9 @@
 // buffering, then playing once audio arrives, then each metadata block (StreamTitle='...';) it reads
 // every icy-metaint bytes; the stream's end reports reach-end, a failure interrupted. Stop and pause
 // close the stream and report stopped. Callbacks are posted on the main Looper, as the service does.
+// A file (no icy-metaint) plays at its bit rate (taken as 128 kbit/s, the server's frames): its length
+// (Content-Length) and then each second played are broadcast as the max and current positions, in
+// seconds; a seek message opens it again from the second it names.
 using System;
 using System.IO;
 using System.Linq;
@@ -20,7 +23,8 @@ namespace JavaServices
     {
         const string Service = "be/norvolio/iceplayer/service/PlayerService";
         const string Binder = Service + "$IncomingHandler";
-        const int MsgPlay = 7, MsgPause = 8, MsgStop = 9;
+        const int MsgPlay = 7, MsgPause = 8, MsgStop = 9, MsgSeekTo = 11;
+        const int PurposeGetPlayerPosition = 5, PurposeGetPlayerMaxPosition = 6, BytesPerSecond = 16000;
 
         static readonly HttpClient http = new HttpClient(new HttpClientHandler { UseProxy = false });
 
@@ -38,17 +42,27 @@ namespace JavaServices
                     Close(service);
                     Post(service, CancellationToken.None, "onPlayerStopped.()V");
                 }
+                else if (message.What == MsgSeekTo && service.Fields.ContainsKey("playing"))
+                    Start(service, (string)service.Fields["url"], message.Data.GetInt("EXTRA_SEEK_TO_POS"));
                 return null;
             });
             JavaSide.Register(Service, "startPlaying.(Ljava/lang/String;)V", (self, args) =>
             {
-                Close(self);
-                var playing = new CancellationTokenSource();
-                lock (self.Fields)
-                    self.Fields["playing"] = playing;
-                Task.Run(() => Play(self, (string)args[0], playing.Token));
+                Start(self, (string)args[0], 0);
                 return null;
             });
+        }
+
+        static void Start(JavaInstance self, string url, int fromSecond)
+        {
+            Close(self);
+            var playing = new CancellationTokenSource();
+            lock (self.Fields)
+            {
+                self.Fields["playing"] = playing;
+                self.Fields["url"] = url;
+            }
+            Task.Run(() => Play(self, url, playing.Token, fromSecond));
         }
 
         static void Close(JavaInstance service)
@@ -66,7 +80,15 @@ namespace JavaServices
                     JavaSide.Call(service, member, args);
             });
 
-        static async Task Play(JavaInstance service, string url, CancellationToken token)
+        /// <summary>Broadcasts a position of the file playing, as the service does for its client.</summary>
+        static void Broadcast(CancellationToken stream, int purpose, string extra, long seconds)
+        {
+            if (!stream.IsCancellationRequested)
+                Android.App.Application.Context.SendBroadcast(new Android.Content.Intent("be.norvolio.iceplayer.service.PlayerService.INTENT_ACTION")
+                    .PutExtra("INTENT_PURPOSE", purpose).PutExtra(extra, (int)seconds));
+        }
+
+        static async Task Play(JavaInstance service, string url, CancellationToken token, int fromSecond)
         {
             Post(service, token, "onPlayerBuffering.()V");
             try
@@ -79,6 +101,10 @@ namespace JavaServices
                     var metaint = response.Headers.TryGetValues("icy-metaint", out var values) ? int.Parse(values.First()) : 0;
                     var buffer = new byte[Math.Max(metaint, 4096)];
                     bool started = false;
+                    long played = 0;
+                    var file = metaint == 0 ? response.Content.Headers.ContentLength : null;
+                    if (file != null)
+                        Broadcast(token, PurposeGetPlayerMaxPosition, "EXTRA_MAX_POSITION", file.Value / BytesPerSecond);
                     for (int read; (read = await stream.ReadAsync(buffer, 0, metaint > 0 ? metaint : buffer.Length, token)) > 0;)
                     {
                         if (!started)
@@ -92,6 +118,11 @@ namespace JavaServices
                             var metadata = Encoding.UTF8.GetString(buffer, 0, length).TrimEnd('\0');
                             if (metadata.Length > 0)
                                 Post(service, token, "onMetadata.(Ljava/lang/String;)V", metadata);
+                        }
+                        else if (file != null && (played += read) > (long)fromSecond * BytesPerSecond && played / BytesPerSecond > (played - read) / BytesPerSecond)
+                        {
+                            Broadcast(token, PurposeGetPlayerPosition, "EXTRA_CURRENT_POSITION", played / BytesPerSecond);
+                            await Task.Delay(1000, token);
                         }
                     }
                 }

@@ -4,7 +4,7 @@
 // become this server's base URL, its host:port and today's UTC date. Paths ending in ".mp3" are
 // audio: under /live/ an endless stream that carries ICY metadata (StreamTitle, one line of
 // station-data/live/titles.txt after another) when the client asks with "Icy-MetaData: 1"; elsewhere a short
-// file. The same port also answers TLS, with a certificate made at start (Certificate), since the app
+// file (ten seconds, with its Content-Length). The same port also answers TLS, with a certificate made at start (Certificate), since the app
 // fetches protocol-relative addresses as https.
 using System;
 using System.Collections.Generic;
@@ -151,7 +151,7 @@ namespace StationServer
         {
             var live = path.StartsWith("/live/");
             Write(stream, "HTTP/1.0 200 OK\r\nContent-Type: audio/mpeg\r\n" + (live ? "icy-name: " + path + "\r\n" : "")
-                + (live && icy ? $"icy-metaint: {MetaInterval}\r\n" : "") + "Connection: close\r\n\r\n");
+                + (live && icy ? $"icy-metaint: {MetaInterval}\r\n" : "") + (live ? "" : $"Content-Length: {20 * MetaInterval}\r\n") + "Connection: close\r\n\r\n");
             var titles = live ? File.ReadAllLines(Path.Combine(dataDir, "live", "titles.txt")) : new string[0];
             var audio = new byte[MetaInterval];
             for (int i = 0; i < audio.Length; i++) audio[i] = SilentFrame[i % SilentFrame.Length];
