@@ -5,6 +5,7 @@ using Android.OS;
 using Android.Views;
 using Android.Widget;
 using AndroidX.Fragment.App;
+using Com.Nostra13.Universalimageloader.Core;
 using Microsoft.AppCenter;
 using Microsoft.AppCenter.Analytics;
 using Microsoft.AppCenter.Crashes;
@@ -37,6 +38,8 @@ namespace SyreRa.Droid
         private TextView _artistLabel;
 
         private TextView _titleLabel;
+
+        private ImageView _cover;
 
         private PlayPauseButton _playButton;
 
@@ -105,6 +108,7 @@ namespace SyreRa.Droid
             _miniPlayer = Dependency.Instance.Resolve<IMiniPlayerViewModel>();
             _artistLabel = FindViewById<TextView>(Resource.Id.ArtistLabel);
             _titleLabel = FindViewById<TextView>(Resource.Id.TitleLabel);
+            _cover = FindViewById<ImageView>(Resource.Id.ivCover);
             _playButton = FindViewById<PlayPauseButton>(Resource.Id.playButton);
             _playButton.TogglePlayPause += _miniPlayer.TogglePlayPause;
 
@@ -131,6 +135,11 @@ namespace SyreRa.Droid
         {
             _artistLabel.Text = artist;
             _titleLabel.Text = title;
+            ImageLoader.Instance.DisplayImage(_miniPlayer.CoverUrl, _cover, new DefaultImageLoaderListener
+            {
+                ImageLoadingPlaceholder = Resource.Drawable.placeholder,
+                ImageErrorPlaceholder = Resource.Drawable.placeholder
+            });
         }
 
         public void CollapseHeader() => _header.SetVisible(false);

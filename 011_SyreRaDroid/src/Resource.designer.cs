@@ -88,6 +88,7 @@ namespace SyreRa.Droid
             public const int footer = 0x7f08002a;
             public const int header = 0x7f08002b;
             public const int tabBar = 0x7f08002c;
+            public const int ivCover = 0x7f08002d;
         }
 
         public partial class Layout

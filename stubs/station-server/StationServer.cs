@@ -4,7 +4,7 @@
 // become this server's base URL, its host:port and today's UTC date. Paths ending in ".mp3" are
 // audio: under /live/ an endless stream that carries ICY metadata (StreamTitle, one line of
 // station-data/live/titles.txt after another) when the client asks with "Icy-MetaData: 1"; elsewhere a short
-// file (ten seconds, with its Content-Length). The same port also answers TLS, with a certificate made at start (Certificate), since the app
+// file (ten seconds, with its Content-Length). Images (".jpg") are sent as they are. The same port also answers TLS, with a certificate made at start (Certificate), since the app
 // fetches protocol-relative addresses as https.
 using System;
 using System.Collections.Generic;
@@ -132,8 +132,9 @@ namespace StationServer
                 Write(stream, "HTTP/1.1 404 Not Found\r\nContent-Length: 0\r\nConnection: close\r\n\r\n");
                 return;
             }
-            var body = Encoding.UTF8.GetBytes(Substitute(File.ReadAllText(file)));
-            var type = file.EndsWith(".xml") ? "application/xml" : file.EndsWith(".json") ? "application/json" : "text/plain";
+            var image = file.EndsWith(".jpg");
+            var body = image ? File.ReadAllBytes(file) : Encoding.UTF8.GetBytes(Substitute(File.ReadAllText(file)));
+            var type = image ? "image/jpeg" : file.EndsWith(".xml") ? "application/xml" : file.EndsWith(".json") ? "application/json" : "text/plain";
             Write(stream, $"HTTP/1.1 200 OK\r\nContent-Type: {type}; charset=utf-8\r\nContent-Length: {body.Length}\r\nConnection: close\r\n\r\n");
             stream.Write(body, 0, body.Length);
         }
