@@ -5,9 +5,9 @@ namespace SyreRa.Droid
     public partial class ReplaysAdapter
     {
         /// <summary>
-        /// A tap on a podcast row (or its play button): the podcast tapped before no longer drives
-        /// its row, which folds; this row shows the player state, times and seek bar, and OnClick
-        /// is told (the fragment plays or pauses).
+        /// A tap on a podcast row (or its play button): the podcast tapped before stops and no
+        /// longer drives its row, which folds; this row shows the player state, times and seek bar,
+        /// and OnClick is told (the fragment plays or pauses).
         /// </summary>
         private void Clicked(int position, ReplaysViewHolder holder, bool isPause)
         {
@@ -16,6 +16,7 @@ namespace SyreRa.Droid
 
             if (_previouslyPlayedItem != null && _previouslyPlayedItem != podcast)
             {
+                _previouslyPlayedItem.Stop();
                 _previouslyPlayedItem.Buffering = _previouslyPlayedItem.Started = _previouslyPlayedItem.Paused = null;
                 _previouslyPlayedItem.MaxPositionUpdated = _previouslyPlayedItem.CurrentPositionUpdated = null;
                 _previouslyPlayedVh?.HandlePaused();
