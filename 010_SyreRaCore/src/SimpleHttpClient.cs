@@ -46,6 +46,10 @@ namespace SyreRa.Core
                 }
                 catch (WebException)
                 {
+                    return null;
+                }
+                catch (HttpRequestException)
+                {
                     // Network failures and timeouts, which surface as TaskCanceledException, both
                     // map to null; callers treat null as "no data".
                     return null;
