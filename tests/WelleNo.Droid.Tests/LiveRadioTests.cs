@@ -62,6 +62,9 @@ namespace WelleNo.Droid.Tests
             try
             {
                 AndroidHost.Run(() => button.PerformClick());
+                // The stream announces it again every 8 s: a second wait covers a song fetch that
+                // failed while the newly trusted server certificate was not yet seen.
+                Shown(() => home.FindViewById<TextView>(Id.ArtistLabel).Text, "Stromae");
                 Assert.Equal("Stromae", Shown(() => home.FindViewById<TextView>(Id.ArtistLabel).Text, "Stromae"));
                 Assert.Equal("Alors on danse", AndroidHost.Run(() => home.FindViewById<TextView>(Id.TitleLabel).Text));
                 var cover = "https://" + app.Server.Host + "/img/cover-3.jpg";
