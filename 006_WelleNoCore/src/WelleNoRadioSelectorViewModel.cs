@@ -20,6 +20,9 @@ namespace WelleNo.Core
                 feelGoodVideoFeelGoodViewModel,
                 feelGoodAudioFeelGoodViewModel
             };
+            // The web radios follow, from index 2 on, as the selector addresses them.
+            foreach (var webRadio in WebRadios)
+                this._radios.Add(webRadio);
             // Only the audio entry is loaded here; the video entry is returned without a LoadAsync
             // call.
             await feelGoodAudioFeelGoodViewModel.LoadAsync();

@@ -8,7 +8,7 @@ namespace SyreRa.Core
 	/// Holds the current configuration and serves URLs to the request types that read their
 	/// settings from it.
 	/// </summary>
-	public class ConfigurationSource : IConfigurationSource, CurrentSongRequest.ISettings, RadioSelectorViewModel.Settings, RadioEpgRequest.ISettings, VideoShowsRequest.ISettings, VideoShowDetailsRequest.ISettings, LatestPodcastsRequest.ISettings, PlaylistRequest.ISettings, SocialFeedFactory.ISettings, TwitterMessageViewModel.ISettings, SMSMessageViewModel.ISettings
+	public class ConfigurationSource : IConfigurationSource, CurrentSongRequest.ISettings, RadioSelectorViewModel.Settings, RadioEpgRequest.ISettings, VideoShowsRequest.ISettings, VideoShowDetailsRequest.ISettings, LatestPodcastsRequest.ISettings, PlaylistRequest.ISettings, SocialFeedFactory.ISettings, TwitterMessageViewModel.ISettings, SMSMessageViewModel.ISettings, ArticlesRequest.ISettings, WebradiosRequest.ISettings
 	{
 		/// <summary>
 		/// Settings key under which the last valid configuration JSON is stored.
@@ -132,6 +132,17 @@ namespace SyreRa.Core
 		#region Playlist
 
 		string PlaylistRequest.ISettings.PlaylistRequestUriForWelleNo => FullConfiguration.Live["welleno"].Playlist;
+
+		#endregion
+
+		#region News and web radios
+
+		string ArticlesRequest.ISettings.ArticlesRequestUri => FullConfiguration.Articles;
+
+		/// <summary>
+		/// The configuration names no web radio address: WebradiosRequest builds its own.
+		/// </summary>
+		string WebradiosRequest.ISettings.WebradiosRequestUri => null;
 
 		#endregion
 

@@ -27,6 +27,11 @@ namespace SyreRa.Core
 			injector.RegisterSingleton<SongsAPI, ISongsAPI>( false );
 
 			injector.RegisterFactory<WebRadioViewModel, IWebRadioViewModel>();
+			injector.RegisterFactory<WebradioViewModelFactory, IWebradioViewModelFactory>();
+			injector.RegisterFactory<WebradiosRequest, IWebradiosRequest>();
+			injector.RegisterFactory<WebradiosViewModel, IWebradiosViewModel>();
+			injector.RegisterFactory<JsonArticlesRequest, IArticlesRequest>();
+			injector.RegisterFactory<ArticlesViewModel, IArticlesViewModel>();
 			injector.RegisterSingleton<PlayerManager, IPlayerManager>( false );
 			injector.RegisterSingleton<TimeManager, ITimeManager>( false );
 

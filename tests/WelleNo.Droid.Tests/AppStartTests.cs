@@ -87,7 +87,7 @@ namespace WelleNo.Droid.Tests
             Assert.NotNull(AndroidHost.Run(() => home.FindViewById<SyreRa.Droid.HeaderView>(Id.header)));
             Assert.Equal("Angèle", AppFixture.Eventually(() => home.FindViewById<TextView>(Id.ArtistLabel).Text, t => t == "Angèle"));
 
-            var stations = AppFixture.Eventually(() => home.FindViewById<ViewPager>(Id.pager), p => p?.Adapter?.Count == 2);
+            var stations = AppFixture.Eventually(() => home.FindViewById<ViewPager>(Id.pager), p => p?.Adapter?.Count == 4);
             AndroidHost.Run(() => stations.SetCurrentItem(1, false));
             var expected = DateTime.UtcNow.Hour < 12 ? "Julie Dumont" : "Le Mix du soir";
             Assert.Equal(expected, AppFixture.Eventually(() => stations.CurrentPageView.FindViewById<TextView>(Id.tvAnimator).Text, t => t == expected));
