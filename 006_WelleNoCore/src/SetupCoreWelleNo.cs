@@ -46,6 +46,7 @@ namespace WelleNo.Core
             injector.RegisterFactory<WelleNoTranslations, ITorreLor>();
 
 			injector.RegisterFactory<WelleNoJalralorParams, JalralorParams>();
+			injector.RegisterFactory<WelleNoCimEventKey, IRTLCimEventKey>();
             injector.RegisterFactory<WelleNoLatestPodcastRequest, ILatestPodcastRequest>();
 		}
     }
