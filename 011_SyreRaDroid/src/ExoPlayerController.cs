@@ -187,8 +187,8 @@ namespace SyreRa.Droid
 
 		public void SeekTo(int progress)
 		{
-			// The value is passed straight to ExoPlayer, which takes milliseconds.
-			_exoPlayer?.SeekTo(progress);
+			// The seek bar counts seconds; ExoPlayer takes milliseconds.
+			_exoPlayer?.SeekTo(progress * 1000L);
 		}
 
 		private void OpenPlainVideoStream(string uriString)

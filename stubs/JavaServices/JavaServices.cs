@@ -13,6 +13,8 @@ namespace JavaServices
                 return;
             installed = true;
             IcePlayerService.Install();
+            Pulse.Install();
+            ExoPlayer.Install();
         }
     }
 }
