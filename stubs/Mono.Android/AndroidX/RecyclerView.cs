@@ -1,7 +1,8 @@
 // Stand-in for AndroidX RecyclerView (androidx.recyclerview.widget): with an adapter and a layout
 // manager set, every change the adapter notifies rebuilds the list at once: each position gets a
 // holder of its view type (recycled from the previous pass, else OnCreateViewHolder), is bound with
-// OnBindViewHolder, and its item view becomes a child, in order. Nothing scrolls or is measured.
+// OnBindViewHolder, and its item view becomes a child, in order. Nothing scrolls or is measured;
+// ScrollToPosition, which asks for a layout pass, rebuilds the list from the adapter's count too.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -64,7 +65,7 @@ namespace AndroidX.RecyclerView.Widget {
 		public void AddItemDecoration (ItemDecoration decor) => decorations.Add (decor);
 		public void AddOnScrollListener (OnScrollListener listener) => scrollListeners.Add (listener);
 		public void RemoveOnScrollListener (OnScrollListener listener) => scrollListeners.Remove (listener);
-		public void ScrollToPosition (int position) { }
+		public void ScrollToPosition (int position) => Rebuild ();
 		public void SmoothScrollBy (int dx, int dy) { }
 		public void StopScroll () { }
 
