@@ -3,7 +3,7 @@
 // the host stand-in (Application, then the launcher activity), runs the UI thread, and prints the
 // screen as text (the view tree: class, id name, texts, image sources, visibility; Gone views are
 // skipped) after each command read from standard input, one a line:
-//   screen | tap <id-or-text> | type <id> <text> | swipe <pager-id> <page> | back | wait <ms> | quit
+//   screen | tap <id, text or image source> | type <id> <text> | swipe <pager-id> <page> | back | wait <ms> | quit
 // (EOF also quits). A pager shows only its current page, with its number.
 // The app's settings (WELLENO_CONFIG_URL, WEBRADIO_API_URL) come from the environment. The app's own
 // console output goes to stderr (the device log); the screens go to stdout.
@@ -76,7 +76,7 @@ public static class Device
             case "tap":
                 var target = string.Join(" ", c.Skip(1));
                 AndroidHost.Run(() => Clickable(Find(v => v.IdName == target) ?? Find(v => (v as TextView)?.Text == target)
-                    ?? throw new ArgumentException("nothing to tap: " + target)).PerformClick());
+                    ?? Find(v => (v as ImageView)?.ImageSource?.ToString() == target) ?? throw new ArgumentException("nothing to tap: " + target)).PerformClick());
                 Settle(500);
                 break;
             case "type":
