@@ -10,8 +10,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Net.Security;
-using System.Net.Sockets;
 using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Threading;
@@ -190,14 +188,12 @@ public static class Device
         var url = System.Environment.GetEnvironmentVariable("WELLENO_CONFIG_URL");
         if (url == null)
             return null;
+        // Taken over plain HTTP: a TLS handshake would fill the runtime's cache of trusted roots
+        // before the certificate is added, and https fetches would fail until that cache expires.
         var uri = new Uri(url);
-        X509Certificate2 certificate = null;
-        using (var client = new TcpClient(uri.Host, uri.Port))
-        using (var tls = new SslStream(client.GetStream(), false, (s, cert, chain, errors) => true))
-        {
-            tls.AuthenticateAsClient(uri.Host);
-            certificate = X509CertificateLoader.LoadCertificate(tls.RemoteCertificate.GetRawCertData());
-        }
+        X509Certificate2 certificate;
+        using (var http = new System.Net.Http.HttpClient())
+            certificate = X509CertificateLoader.LoadCertificate(http.GetByteArrayAsync(new Uri(uri, "/station.cer")).Result);
         using (var store = new X509Store(StoreName.Root, StoreLocation.CurrentUser))
         {
             store.Open(OpenFlags.ReadWrite);

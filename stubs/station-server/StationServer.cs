@@ -5,7 +5,8 @@
 // audio: under /live/ an endless stream that carries ICY metadata (StreamTitle, one line of
 // station-data/live/titles.txt after another) when the client asks with "Icy-MetaData: 1"; elsewhere a short
 // file (ten seconds, with its Content-Length). Images (".jpg") are sent as they are. The same port also answers TLS, with a certificate made at start (Certificate), since the app
-// fetches protocol-relative addresses as https.
+// fetches protocol-relative addresses as https; /station.cer gives that certificate, so a client can trust it
+// before its first TLS connection.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -92,7 +93,13 @@ namespace StationServer
                         var colon = line.IndexOf(':');
                         if (colon > 0) headers[line.Substring(0, colon).Trim()] = line.Substring(colon + 1).Trim();
                     }
-                    if (path.EndsWith(".mp3"))
+                    if (path == "/station.cer")
+                    {
+                        var der = Certificate.RawData;
+                        Write(stream, $"HTTP/1.1 200 OK\r\nContent-Type: application/pkix-cert\r\nContent-Length: {der.Length}\r\nConnection: close\r\n\r\n");
+                        stream.Write(der, 0, der.Length);
+                    }
+                    else if (path.EndsWith(".mp3"))
                         await ServeAudio(stream, path, headers.TryGetValue("Icy-MetaData", out var icy) && icy == "1");
                     else
                         ServeFile(stream, path);
