@@ -113,7 +113,7 @@ namespace JavaServices
                         if (metaint > 0)
                         {
                             await stream.ReadExactlyAsync(buffer, read, metaint - read, token);
-                            var length = Math.Max(stream.ReadByte(), 0) * 16;
+                            var length = await stream.ReadAsync(buffer, 0, 1, token) == 1 ? buffer[0] * 16 : 0;
                             await stream.ReadExactlyAsync(buffer, 0, length, token);
                             var metadata = Encoding.UTF8.GetString(buffer, 0, length).TrimEnd('\0');
                             if (metadata.Length > 0)

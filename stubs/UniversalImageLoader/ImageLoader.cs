@@ -35,7 +35,7 @@ namespace Com.Nostra13.Universalimageloader.Core {
 				listener?.OnLoadingComplete (uri, imageView, null);
 				return;
 			}
-			Task.Run (() => Load (uri)).ContinueWith (t => new Handler (Looper.MainLooper).Post (() => {
+			LoadAsync (uri).ContinueWith (t => new Handler (Looper.MainLooper).Post (() => {
 				if (t.Exception != null || t.Result == null) {
 					listener?.OnLoadingFailed (uri, imageView, new FailReason (t.Exception?.InnerException));
 				} else {
@@ -49,18 +49,18 @@ namespace Com.Nostra13.Universalimageloader.Core {
 		public Bitmap LoadImageSync (string uri)
 		{
 			try {
-				return Load (uri);
+				return Task.Run (() => LoadAsync (uri)).GetAwaiter ().GetResult ();
 			} catch (Exception) {
 				return null;
 			}
 		}
 
-		Bitmap Load (string uri)
+		async Task<Bitmap> LoadAsync (string uri)
 		{
 			lock (memory)
 				if (memory.TryGetValue (uri, out var cached))
 					return cached;
-			var bytes = http.GetByteArrayAsync (uri).GetAwaiter ().GetResult ();
+			var bytes = await http.GetByteArrayAsync (uri);
 			var bitmap = BitmapFactory.DecodeByteArray (bytes, 0, bytes.Length);
 			if (bitmap != null) {
 				bitmap.Source = uri;

@@ -85,7 +85,7 @@ namespace StationServer
                         await tls.AuthenticateAsServerAsync(Certificate);
                         stream = tls;
                     }
-                    var lines = ReadHead(stream);
+                    var lines = await ReadHead(stream);
                     var path = lines[0].Split(' ')[1].Split('?')[0];
                     var headers = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
                     foreach (var line in lines.GetRange(1, lines.Count - 1))
@@ -111,12 +111,12 @@ namespace StationServer
             }
         }
 
-        static List<string> ReadHead(Stream stream)
+        static async Task<List<string>> ReadHead(Stream stream)
         {
             var lines = new List<string>();
             var line = new StringBuilder();
-            int b;
-            while ((b = stream.ReadByte()) != -1)
+            var one = new byte[1];
+            for (int b; (b = await stream.ReadAsync(one, 0, 1) == 1 ? one[0] : -1) != -1;)
             {
                 if (b == '\n')
                 {
@@ -197,7 +197,9 @@ namespace StationServer
         {
             using (var key = RSA.Create(2048))
             {
-                var request = new CertificateRequest("CN=127.0.0.1", key, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
+                // A name of its own: chain building finds a root by its name, and an older server's
+                // certificate left trusted under the same name would be taken instead.
+                var request = new CertificateRequest("CN=127.0.0.1, OU=" + Guid.NewGuid().ToString("N"), key, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
                 var names = new SubjectAlternativeNameBuilder();
                 names.AddIpAddress(IPAddress.Loopback);
                 names.AddDnsName("localhost");

@@ -38,14 +38,31 @@ namespace WelleNo.Droid.Tests
             }
             JavaServices.JavaServices.Install();
             AndroidHost.Start(typeof(WelleNoApplication).Assembly);
+            var home = Home;
+            var loading = PelnoLia.Framework.DependencyInjection.Dependency.Instance.Resolve<SyreRa.Core.ITorreLor>().Common_Loading;
+            StartSong = Eventually(() => home.FindViewById<TextView>(Id.ArtistLabel).Text, t => !string.IsNullOrEmpty(t) && t != loading);
         }
 
-        public WelleNoHomeActivity Home => (WelleNoHomeActivity)Eventually(() => AndroidHost.CurrentActivity, a => a is WelleNoHomeActivity);
+        /// <summary>The artist the mini player showed once the app had started, before any test ran.</summary>
+        public string StartSong { get; }
 
+        /// <summary>The home screen, once any screen a test left open above it is closed.</summary>
+        public WelleNoHomeActivity Home
+        {
+            get
+            {
+                var home = (WelleNoHomeActivity)Eventually(() => AndroidHost.Activities.OfType<WelleNoHomeActivity>().FirstOrDefault(), a => a != null);
+                AndroidHost.Run(() => { foreach (var above in AndroidHost.Activities.Where(a => a != home)) above.Finish(); });
+                return (WelleNoHomeActivity)Eventually(() => AndroidHost.CurrentActivity, a => a == home);
+            }
+        }
+
+        /// <summary>The first value read (on the UI thread) that is done, else the last one after 10 s.</summary>
         public static T Eventually<T>(Func<T> read, Func<T, bool> done)
         {
-            for (int i = 0; i < 200 && !AndroidHost.Run(() => done(read())); i++) Thread.Sleep(50);
-            return AndroidHost.Run(read);
+            T value = default;
+            for (int i = 0; i < 200 && !AndroidHost.Run(() => done(value = read())); i++) Thread.Sleep(50);
+            return value;
         }
 
         public void Dispose()
@@ -85,7 +102,7 @@ namespace WelleNo.Droid.Tests
             Assert.Equal(new[] { "DIRECT", "REPLAY", "CONSENTEMENT" }, AndroidHost.Run(() =>
                 Enumerable.Range(0, tabs.ChildCount).Select(i => ((Button)tabs.GetChildAt(i)).Text).ToArray()));
             Assert.NotNull(AndroidHost.Run(() => home.FindViewById<SyreRa.Droid.HeaderView>(Id.header)));
-            Assert.Equal("Angèle", AppFixture.Eventually(() => home.FindViewById<TextView>(Id.ArtistLabel).Text, t => t == "Angèle"));
+            Assert.Equal("Angèle", app.StartSong);
 
             var stations = AppFixture.Eventually(() => home.FindViewById<ViewPager>(Id.pager), p => p?.Adapter?.Count == 4);
             AndroidHost.Run(() => stations.SetCurrentItem(1, false));

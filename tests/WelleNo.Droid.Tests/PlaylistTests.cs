@@ -62,11 +62,12 @@ namespace WelleNo.Droid.Tests
             try
             {
                 Assert.Equal(PlayPauseButton.State.Playing, AppFixture.Eventually(() => play.CurrentState, s => s == PlayPauseButton.State.Playing));
-                var grown = AppFixture.Eventually(() => Covers(flow), c => c.Length > covers.Length && !c.Last().StartsWith("@"));
-                Assert.True(grown.Length > covers.Length, "the announced song joins the cover flow");
-                var announced = grown.Last();
+                // The song the stream announces (its cover on the https address) ends the flow and is
+                // the current song.
+                var (announced, title) = AppFixture.Eventually(() => (Covers(flow).Last(), screen.FindViewById<TextView>(Id.TitleLabel).Text),
+                    c => c.Item1.StartsWith("https://") && TitleOfCover[c.Item1.Split('/').Last()] == c.Item2);
                 Assert.Equal("https://" + app.Server.Host + "/img/" + announced.Split('/').Last(), announced);
-                Assert.Equal(TitleOfCover[announced.Split('/').Last()], AndroidHost.Run(() => screen.FindViewById<TextView>(Id.TitleLabel).Text));
+                Assert.Equal(TitleOfCover[announced.Split('/').Last()], title);
             }
             finally
             {

@@ -43,7 +43,7 @@ namespace WelleNo.Droid.Tests
                 AppFixture.Eventually(() => stations.CurrentPageView?.FindViewById<Button>(Id.btListen), b => b != null);
                 AndroidHost.Run(() => stations.CurrentPageView.FindViewById<Button>(Id.btListen).PerformClick());
 
-                Assert.StartsWith(app.Server.BaseUrl + "/live/webradio-1.mp3?", AppFixture.Eventually(() => player.Played.LastOrDefault(), u => u != null));
+                Assert.StartsWith(app.Server.BaseUrl + "/live/webradio-1.mp3?", AppFixture.Eventually(() => player.Played.LastOrDefault(), u => u?.Contains("/live/webradio-1.mp3") == true));
                 Assert.Equal(PlayerState.Playing, AppFixture.Eventually(() => manager.State, s => s == PlayerState.Playing));
                 Assert.Equal("Someone Like You", AppFixture.Eventually(() => home.FindViewById<TextView>(Id.TitleLabel).Text, t => t == "Someone Like You"));
                 Assert.Equal("Adele", AndroidHost.Run(() => home.FindViewById<TextView>(Id.ArtistLabel).Text));
