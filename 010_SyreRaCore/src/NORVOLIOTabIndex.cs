@@ -8,7 +8,6 @@ namespace SyreRa.Core
         Fault = -1,
         Radios = 0,
         Replay = 1,
-        Consent = 2,
-        News = 3
+        Consent = 2
     }
 }

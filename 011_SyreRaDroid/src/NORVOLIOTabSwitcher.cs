@@ -61,14 +61,14 @@ namespace SyreRa.Droid
 					type = MessageFragmentType;
 					buttonIndex = NORVOLIOTabIndex.Replay;
 					break;
-				case NORVOLIOTabIndex.News:
+				case NORVOLIOTabIndex.Consent:
 					type = NewsFragmentType;
-					buttonIndex = NORVOLIOTabIndex.News;
+					buttonIndex = NORVOLIOTabIndex.Consent;
 					break;
 				default:
 					buttonIndex = (NORVOLIOTabIndex)(-1);
-					// Any index other than Radio, Message or News throws instead of returning an
-					// item.
+					// Any index other than Radios, Replay or Consent (the news) throws instead of
+					// returning an item.
 					throw new InvalidOperationException("Unknown button tapped.");
 			}
 			return new NORVOLIOTabItem(buttonIndex, type);

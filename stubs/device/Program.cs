@@ -28,6 +28,8 @@ public static class Device
         screen = Console.Out;
         Console.SetOut(Console.Error);
         Looper.UncaughtException += e => Console.Error.WriteLine("E/AndroidRuntime: " + e);
+        // Another app (the browser, mail, SMS) is not on this device: the screen says what it was asked.
+        AndroidHost.OutsideIntentStarted += intent => screen.WriteLine("-> another app: " + intent.Action + " " + intent.Data);
         var certificate = TrustStationServer();
         try
         {

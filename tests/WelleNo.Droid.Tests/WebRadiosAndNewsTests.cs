@@ -16,8 +16,8 @@ using Id = SyreRa.Droid.Resource.Id;
 namespace WelleNo.Droid.Tests
 {
     /// <summary>
-    /// The live tab's web radios from the web-radio API, and the News tab, which no tab button
-    /// routes to: it is shown as the home screen shows a tab, through the tab switcher.
+    /// The live tab's web radios from the web-radio API, and the news (articles), the tab bar's
+    /// third tab.
     /// </summary>
     [Collection("app")]
     public class WebRadiosAndNewsTests
@@ -99,9 +99,7 @@ namespace WelleNo.Droid.Tests
         RecyclerView ShowNews()
         {
             var home = ShowLiveTab();
-            var type = Dependency.Instance.Resolve<IRTLTabSwitcher>().SwitchToTab(NORVOLIOTabIndex.News).Type;
-            AndroidHost.Run(() => home.SupportFragmentManager.BeginTransaction()
-                .Replace(Id.content, (AndroidX.Fragment.App.Fragment)Activator.CreateInstance(type)).Commit());
+            AndroidHost.Run(() => home.FindViewById<LinearLayout>(Id.tabBar).GetChildAt(2).PerformClick());
             return AppFixture.Eventually(() => Find<RecyclerView>(home.FindViewById(Id.content)), v => v != null);
         }
 
