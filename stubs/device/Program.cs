@@ -136,12 +136,21 @@ public static class Device
         }
     }
 
-    /// <summary>As a touch does, a tap on a view with no click listener goes to the nearest ancestor that has one.</summary>
+    /// <summary>
+    /// As a touch does, a tap on a view with no click listener goes to a view with one laid over it
+    /// (a later child of a FrameLayout), else to the nearest ancestor that has one.
+    /// </summary>
     static View Clickable(View v)
     {
         for (var p = v; p != null; p = p.Parent as View)
+        {
             if (p.HasOnClickListeners)
                 return p;
+            if (p.Parent is FrameLayout frame)
+                for (int i = frame.IndexOfChild(p) + 1; i < frame.ChildCount; i++)
+                    if (frame.GetChildAt(i).HasOnClickListeners)
+                        return frame.GetChildAt(i);
+        }
         return v;
     }
 
