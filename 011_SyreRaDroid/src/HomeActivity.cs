@@ -68,9 +68,29 @@ namespace SyreRa.Droid
 
             SetTabBar();
             // The station's configuration (its feeds and streams) is loaded before any tab shows.
-            await Dependency.Instance.Resolve<IAppViewModel>().UpdateConfigAsync();
+            var app = Dependency.Instance.Resolve<IAppViewModel>();
+            await app.UpdateConfigAsync();
+            CheckVersion(app);
             ShowTab(NORVOLIOTabIndex.Radios);
             await SetMiniPlayer();
+        }
+
+        /// <summary>
+        /// An installed version older than the configuration's warning version is told to update;
+        /// one older than its mandatory version can only close the app.
+        /// </summary>
+        private void CheckVersion(IAppViewModel app)
+        {
+            var version = Dependency.Instance.Resolve<PelnoLia.Framework.Core.IAppInfo>().VersionString;
+            var blocked = app.ShouldBlockVersion(version);
+            if (!blocked && !app.ShouldWarnVersion(version))
+                return;
+            var translations = Dependency.Instance.Resolve<ITorreLor>();
+            new Android.App.AlertDialog.Builder(this)
+                .SetTitle(translations.Common_Warning)
+                .SetMessage(translations.Common_Error_Version)
+                .SetPositiveButton(translations.Common_Ok, (s, e) => { if (blocked) Finish(); })
+                .Show();
         }
 
         private void SetTabBar()

@@ -17,6 +17,7 @@ namespace SyreRa.Droid
         {
             injector.RegisterSingleton<Localize, ILocalize>();
             injector.RegisterSingleton<DroidScreen, IScreen>();
+            injector.RegisterSingleton<DroidAppInfo, IAppInfo>();
             injector.RegisterSingleton<DroidLogger, RLogger>();
             injector.RegisterSingleton<CIMAudienceManager, ICIMAudienceManager>();
             injector.RegisterSingleton<CIMStreamManager, ICIMStreamManager>();

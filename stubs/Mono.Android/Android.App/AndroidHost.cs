@@ -34,6 +34,8 @@ namespace Android.App {
 
 		public static string PackageName { get; set; } = "app";
 		public static Application Application { get; private set; }
+		/// <summary>The app's assembly, which ships its manifest and resources.</summary>
+		public static Assembly App { get; private set; }
 
 		public static IReadOnlyList<Activity> Activities { get { lock (stack) return stack.ToList (); } }
 		public static Activity CurrentActivity { get { lock (stack) return stack.LastOrDefault (); } }
@@ -48,6 +50,7 @@ namespace Android.App {
 			var appType = types.FirstOrDefault (t => t.GetCustomAttribute<ApplicationAttribute> () != null) ?? typeof (Application);
 			var launcher = types.FirstOrDefault (t => t.GetCustomAttribute<ActivityAttribute> ()?.MainLauncher == true);
 			PackageName = app.GetName ().Name;
+			App = app;
 			return Run (() => {
 				var peer = Java.Interop.JavaSide.New ("android/app/Application").NewRef ();
 				Application = (Application) Activator.CreateInstance (appType, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,

@@ -23,6 +23,7 @@ namespace Android.Content {
 		public virtual Resources Resources => Resources.System;
 		public virtual AssetManager Assets { get; } = new AssetManager ();
 		public virtual string PackageName => Android.App.AndroidHost.PackageName;
+		public virtual Android.Content.PM.PackageManager PackageManager { get; } = new Android.Content.PM.PackageManager ();
 		public virtual Looper MainLooper => Looper.MainLooper;
 		public virtual Context ApplicationContext => Android.App.Application.Context;
 
