@@ -15,8 +15,9 @@ using Id = SyreRa.Droid.Resource.Id;
 namespace WelleNo.Droid.OfflineTests
 {
     /// <summary>
-    /// The app started (in a process of its own) while the station's programme guide cannot be had:
-    /// the live tab shows the Oops overlay, and its reload button builds the page again.
+    /// The app started (in a process of its own) on station data of its own: the configuration warns
+    /// of a newer version, which a dialog says once it is loaded; the programme guide cannot be had,
+    /// so the live tab shows the Oops overlay, and its reload button builds the page again.
     /// </summary>
     public class OfflineOverlayTests
     {
@@ -37,7 +38,9 @@ namespace WelleNo.Droid.OfflineTests
             {
                 var copy = Path.Combine(data, Path.GetRelativePath(Path.Combine(AppContext.BaseDirectory, "station-data"), file));
                 Directory.CreateDirectory(Path.GetDirectoryName(copy));
-                if (Path.GetFileName(file) != "epg24h_5.json")
+                if (Path.GetFileName(file) == "config_app.json")
+                    File.WriteAllText(copy, File.ReadAllText(file).Replace("\"warning\": \"2.0\"", "\"warning\": \"2.1\""));
+                else if (Path.GetFileName(file) != "epg24h_5.json")
                     File.Copy(file, copy);
             }
             using (var server = StationServer.StationServer.Start(0, data))
@@ -48,6 +51,15 @@ namespace WelleNo.Droid.OfflineTests
                 JavaServices.JavaServices.Install();
                 AndroidHost.Start(typeof(WelleNoApplication).Assembly);
                 var home = Eventually(() => AndroidHost.CurrentActivity as WelleNoHomeActivity, a => a != null);
+
+                // The installed version (2.0, the manifest's) is older than the warning version, not
+                // the mandatory one: OK closes the dialog and the app goes on.
+                var dialog = Eventually(() => AndroidHost.Dialogs.FirstOrDefault(), d => d != null);
+                Assert.Equal(new[] { "attention", "Une nouvelle version de l'application est disponible", "ok" },
+                    AndroidHost.Run(() => Enumerable.Range(0, dialog.View.ChildCount).Select(i => ((TextView)dialog.View.GetChildAt(i)).Text).ToArray()));
+                AndroidHost.Run(() => dialog.View.GetChildAt(2).PerformClick());
+                Assert.Empty(Eventually(() => AndroidHost.Dialogs, d => d.Count == 0));
+                Assert.Same(home, AndroidHost.Run(() => AndroidHost.CurrentActivity));
                 Eventually(() => home.FindViewById<ViewPager>(Id.pager), p => p?.Adapter?.Count >= 2);
 
                 // The network goes and comes back: the guide is asked for again, and still missing.
