@@ -10,7 +10,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Threading;
 using Android.App;
@@ -30,40 +29,28 @@ public static class Device
         Looper.UncaughtException += e => Console.Error.WriteLine("E/AndroidRuntime: " + e);
         // Another app (the browser, mail, SMS) is not on this device: the screen says what it was asked.
         AndroidHost.OutsideIntentStarted += intent => screen.WriteLine("-> another app: " + intent.Action + " " + intent.Data);
-        var certificate = TrustStationServer();
-        try
+        using var trusted = TrustStationServer();
+        JavaServices.JavaServices.Install();
+        AndroidHost.Start(typeof(WelleNo.Droid.WelleNoApplication).Assembly);
+        Settle(1500);
+        Print();
+        string line;
+        while ((line = Console.In.ReadLine()) != null)
         {
-            JavaServices.JavaServices.Install();
-            AndroidHost.Start(typeof(WelleNo.Droid.WelleNoApplication).Assembly);
-            Settle(1500);
-            Print();
-            string line;
-            while ((line = Console.In.ReadLine()) != null)
+            var parts = line.Trim().Split(' ', 3, StringSplitOptions.RemoveEmptyEntries);
+            if (parts.Length == 0)
+                continue;
+            if (parts[0] == "quit")
+                break;
+            try
             {
-                var parts = line.Trim().Split(' ', 3, StringSplitOptions.RemoveEmptyEntries);
-                if (parts.Length == 0)
-                    continue;
-                if (parts[0] == "quit")
-                    break;
-                try
-                {
-                    Run(parts);
-                }
-                catch (Exception e)
-                {
-                    screen.WriteLine("error: " + (e.InnerException ?? e).Message);
-                }
-                Print();
+                Run(parts);
             }
-        }
-        finally
-        {
-            if (certificate != null)
-                using (var store = new X509Store(StoreName.Root, StoreLocation.CurrentUser))
-                {
-                    store.Open(OpenFlags.ReadWrite);
-                    store.Remove(certificate);
-                }
+            catch (Exception e)
+            {
+                screen.WriteLine("error: " + (e.InnerException ?? e).Message);
+            }
+            Print();
         }
     }
 
@@ -192,24 +179,16 @@ public static class Device
 
     /// <summary>
     /// The station server answers TLS on its own port with a certificate it made at start; the
-    /// device takes it from the handshake and trusts it while the app runs, as the tests do.
+    /// device takes it from /station.cer and trusts it while the app runs, as the tests do.
     /// </summary>
-    static X509Certificate2 TrustStationServer()
+    static StationServer.TrustedCertificate TrustStationServer()
     {
         var url = System.Environment.GetEnvironmentVariable("WELLENO_CONFIG_URL");
         if (url == null)
             return null;
         // Taken over plain HTTP: a TLS handshake would fill the runtime's cache of trusted roots
         // before the certificate is added, and https fetches would fail until that cache expires.
-        var uri = new Uri(url);
-        X509Certificate2 certificate;
         using (var http = new System.Net.Http.HttpClient())
-            certificate = X509CertificateLoader.LoadCertificate(http.GetByteArrayAsync(new Uri(uri, "/station.cer")).Result);
-        using (var store = new X509Store(StoreName.Root, StoreLocation.CurrentUser))
-        {
-            store.Open(OpenFlags.ReadWrite);
-            store.Add(certificate);
-        }
-        return certificate;
+            return new StationServer.TrustedCertificate(http.GetByteArrayAsync(new Uri(new Uri(url), "/station.cer")).Result);
     }
 }

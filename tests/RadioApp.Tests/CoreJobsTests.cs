@@ -5,7 +5,6 @@ using System.IO;
 using System.Linq;
 using System.Net.Http;
 using System.Reflection;
-using System.Security.Cryptography.X509Certificates;
 using System.Threading;
 using System.Collections.Concurrent;
 using System.Threading.Tasks;
@@ -106,7 +105,7 @@ namespace RadioApp.Tests
         public Clock Clock { get; } = new Clock();
         public UiThread Ui { get; } = new UiThread();
         public IIcePlayer Player { get; } = Fake<IIcePlayer>.Create();
-        readonly X509Certificate2 trusted;
+        readonly StationServer.TrustedCertificate trusted;
 
         public StationFixture()
         {
@@ -114,12 +113,7 @@ namespace RadioApp.Tests
             Server = StationServer.StationServer.Start();
             Environment.SetEnvironmentVariable("WELLENO_CONFIG_URL", Server.ConfigUrl);
             Environment.SetEnvironmentVariable("WEBRADIO_API_URL", Server.WebRadioApiUrl);
-            trusted = X509CertificateLoader.LoadCertificate(Server.Certificate.RawData);
-            using (var store = new X509Store(StoreName.Root, StoreLocation.CurrentUser))
-            {
-                store.Open(OpenFlags.ReadWrite);
-                store.Add(trusted);
-            }
+            trusted = new StationServer.TrustedCertificate(Server.Certificate.RawData);
             Injector = Dependency.Initialize(new AutofacInjector(), new SetupFrameworkCore(), new SetupNORVOLIOCore(), new SetupCoreWelleNo(), this);
             Injector.Resolve<IAppViewModel>().UpdateConfigAsync().Wait();
         }
@@ -145,11 +139,7 @@ namespace RadioApp.Tests
 
         public void Dispose()
         {
-            using (var store = new X509Store(StoreName.Root, StoreLocation.CurrentUser))
-            {
-                store.Open(OpenFlags.ReadWrite);
-                store.Remove(trusted);
-            }
+            trusted.Dispose();
             Server.Dispose();
         }
     }

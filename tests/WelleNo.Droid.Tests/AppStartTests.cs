@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Security.Cryptography.X509Certificates;
 using System.Threading;
 using Android.App;
 using Android.Views;
@@ -20,7 +19,7 @@ namespace WelleNo.Droid.Tests
     public class AppFixture : IDisposable
     {
         public StationServer.StationServer Server { get; }
-        readonly X509Certificate2 trusted;
+        readonly StationServer.TrustedCertificate trusted;
 
         public AppFixture()
         {
@@ -30,12 +29,7 @@ namespace WelleNo.Droid.Tests
             Server = StationServer.StationServer.Start();
             Environment.SetEnvironmentVariable("WELLENO_CONFIG_URL", Server.ConfigUrl);
             Environment.SetEnvironmentVariable("WEBRADIO_API_URL", Server.WebRadioApiUrl);
-            trusted = X509CertificateLoader.LoadCertificate(Server.Certificate.RawData);
-            using (var store = new X509Store(StoreName.Root, StoreLocation.CurrentUser))
-            {
-                store.Open(OpenFlags.ReadWrite);
-                store.Add(trusted);
-            }
+            trusted = new StationServer.TrustedCertificate(Server.Certificate.RawData);
             JavaServices.JavaServices.Install();
             AndroidHost.Start(typeof(WelleNoApplication).Assembly);
             var home = Home;
@@ -67,11 +61,7 @@ namespace WelleNo.Droid.Tests
 
         public void Dispose()
         {
-            using (var store = new X509Store(StoreName.Root, StoreLocation.CurrentUser))
-            {
-                store.Open(OpenFlags.ReadWrite);
-                store.Remove(trusted);
-            }
+            trusted.Dispose();
             Server.Dispose();
         }
     }
