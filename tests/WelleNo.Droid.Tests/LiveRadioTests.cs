@@ -62,11 +62,13 @@ namespace WelleNo.Droid.Tests
             try
             {
                 AndroidHost.Run(() => button.PerformClick());
+                // Playing (the button says Pause) before the song is read, so the tap below pauses.
+                Shown(() => button.Text, "Pause");
                 // The stream announces it again every 8 s: a second wait covers a song fetch that
                 // failed while the newly trusted server certificate was not yet seen.
-                Shown(() => home.FindViewById<TextView>(Id.ArtistLabel).Text, "Stromae");
-                Assert.Equal("Stromae", Shown(() => home.FindViewById<TextView>(Id.ArtistLabel).Text, "Stromae"));
-                Assert.Equal("Alors on danse", AndroidHost.Run(() => home.FindViewById<TextView>(Id.TitleLabel).Text));
+                System.Func<(string, string)> song = () => (home.FindViewById<TextView>(Id.ArtistLabel).Text, home.FindViewById<TextView>(Id.TitleLabel).Text);
+                Shown(song, ("Stromae", "Alors on danse"));
+                Assert.Equal(("Stromae", "Alors on danse"), Shown(song, ("Stromae", "Alors on danse")));
                 var cover = "https://" + app.Server.Host + "/img/cover-3.jpg";
                 Assert.Equal(cover, Shown(() => home.FindViewById<ImageView>(Id.ivCover).ImageSource, cover));
             }

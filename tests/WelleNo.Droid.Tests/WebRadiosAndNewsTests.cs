@@ -51,8 +51,11 @@ namespace WelleNo.Droid.Tests
             finally
             {
                 // Back to the live radio, stopped, as the app starts.
-                AndroidHost.Run(() => manager.Player = player.Inner);
+                // The live stream is handed to the player after a delay: stopping before that
+                // would leave it to start afterwards.
                 AndroidHost.Run(() => manager.Play(RadioSelection.WelleNo));
+                AppFixture.Eventually(() => player.Played.Count, n => n == 2);
+                AndroidHost.Run(() => manager.Player = player.Inner);
                 AppFixture.Eventually(() => manager.State, s => s == PlayerState.Playing);
                 AndroidHost.Run(() => manager.Stop());
                 AppFixture.Eventually(() => home.FindViewById<TextView>(Id.TitleLabel).Text, t => t == "Balance ton quoi");
