@@ -1,11 +1,14 @@
 // Stand-in for the Universal Image Loader library (com.nostra13.universalimageloader; not served by
 // NuGet): only the members the project calls. DisplayImage downloads the image over HTTP, keeps it
-// in a memory cache and sets it on the view on the UI thread, telling the listener as it goes;
-// LoadImageSync downloads on the calling thread. Md5FileNameGenerator names a file by the MD5 of a key.
+// in a memory cache and sets it on the view on the UI thread, telling the listener as it goes; a view
+// shows only the image last asked for it (an earlier request that lands later is dropped, as a
+// recycled list row's is). LoadImageSync downloads on the calling thread. Md5FileNameGenerator
+// names a file by the MD5 of a key.
 // Init takes the app's configuration (the default one: memory cache, HTTP downloads).
 using System;
 using System.Collections.Generic;
 using System.Net.Http;
+using System.Runtime.CompilerServices;
 using System.Security.Cryptography;
 using System.Text;
 using System.Threading.Tasks;
@@ -21,6 +24,7 @@ namespace Com.Nostra13.Universalimageloader.Core {
 	public class ImageLoader : Java.Lang.Object {
 		static readonly HttpClient http = new HttpClient { Timeout = TimeSpan.FromSeconds (30) };
 		readonly Dictionary<string, Bitmap> memory = new Dictionary<string, Bitmap> ();
+		readonly ConditionalWeakTable<ImageView, string> asked = new ConditionalWeakTable<ImageView, string> ();
 
 		public static ImageLoader Instance { get; } = new ImageLoader ();
 
@@ -30,12 +34,15 @@ namespace Com.Nostra13.Universalimageloader.Core {
 
 		public void DisplayImage (string uri, ImageView imageView, IImageLoadingListener listener)
 		{
+			asked.AddOrUpdate (imageView, uri);
 			listener?.OnLoadingStarted (uri, imageView);
 			if (string.IsNullOrEmpty (uri)) {
 				listener?.OnLoadingComplete (uri, imageView, null);
 				return;
 			}
 			LoadAsync (uri).ContinueWith (t => new Handler (Looper.MainLooper).Post (() => {
+				if (!asked.TryGetValue (imageView, out var last) || last != uri)
+					return;
 				if (t.Exception != null || t.Result == null) {
 					listener?.OnLoadingFailed (uri, imageView, new FailReason (t.Exception?.InnerException));
 				} else {

@@ -64,6 +64,10 @@ namespace WelleNo.Droid.Tests
         static View Row(View list, string title) =>
             All(list).First(v => v.HasOnClickListeners && v.FindViewById<TextView>(Id.tvDesc)?.Text == title);
 
+        /// <summary>The image shown on each podcast row.</summary>
+        static string[] Covers(View list) => All(list).Where(v => v.HasOnClickListeners && v.FindViewById<TextView>(Id.tvDesc) != null)
+            .Select(v => v.FindViewById<ImageView>(Id.ivImage).ImageSource?.ToString()).ToArray();
+
         [Fact]
         public void ReplayTabListsShowsAndLatestPodcastsAndAShowsEpisodes()
         {
@@ -75,6 +79,9 @@ namespace WelleNo.Droid.Tests
             AndroidHost.Run(() => Tap(list.FindViewById(Id.recyclerViewSequences), "tvTitle", "Le Réveil"));
             Assert.Equal("Le Réveil", AppFixture.Eventually(() => Texts(list, "tvHeader")[1], t => t == "Le Réveil"));
             Assert.Equal(new[] { "Le Réveil du lundi", "Le Réveil du mardi" }, AndroidHost.Run(() => Texts(list, "tvDesc")));
+            // Each episode row shows its own cover, though its recycled view was asked for another one before.
+            var covers = new[] { app.Server.BaseUrl + "/img/ep-5001.jpg", app.Server.BaseUrl + "/img/ep-5002.jpg" };
+            Assert.Equal(covers, AppFixture.Eventually(() => Covers(list), c => c.SequenceEqual(covers)));
 
             // A pull to refresh reloads the selected show's episodes, not the latest podcasts.
             var refresh = AndroidHost.Run(() => app.Home.FindViewById<SwipeRefreshLayout>(Id.swipeContainerList));
