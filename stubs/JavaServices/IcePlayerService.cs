@@ -6,7 +6,7 @@
 // close the stream and report stopped. Callbacks are posted on the main Looper, as the service does.
 // A file (no icy-metaint) plays at its bit rate (taken as 128 kbit/s, the server's frames): its length
 // (Content-Length) and then each second played are broadcast as the max and current positions, in
-// seconds; a seek message opens it again from the second it names.
+// seconds; a seek message opens it again from the second it names. Each URL opened is logged.
 using System;
 using System.IO;
 using System.Linq;
@@ -55,6 +55,7 @@ namespace JavaServices
 
         static void Start(JavaInstance self, string url, int fromSecond)
         {
+            Android.Util.Log.Info("PlayerService", "open " + url + (fromSecond > 0 ? " from " + fromSecond + " s" : ""));
             Close(self);
             var playing = new CancellationTokenSource();
             lock (self.Fields)
@@ -119,7 +120,7 @@ namespace JavaServices
                             if (metadata.Length > 0)
                                 Post(service, token, "onMetadata.(Ljava/lang/String;)V", metadata);
                         }
-                        else if (file != null && (played += read) > (long)fromSecond * BytesPerSecond && played / BytesPerSecond > (played - read) / BytesPerSecond)
+                        else if (file != null && (played += read) >= (long)fromSecond * BytesPerSecond && played / BytesPerSecond > (played - read) / BytesPerSecond)
                         {
                             Broadcast(token, PurposeGetPlayerPosition, "EXTRA_CURRENT_POSITION", played / BytesPerSecond);
                             await Task.Delay(1000, token);

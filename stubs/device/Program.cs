@@ -3,8 +3,10 @@
 // the host stand-in (Application, then the launcher activity), runs the UI thread, and prints the
 // screen as text (the view tree: class, id name, texts, image sources, visibility; Gone views are
 // skipped) after each command read from standard input, one a line:
-//   screen | tap <id, text or image source> | type <id> <text> | swipe <pager-id> <page> | back | wait <ms> | quit
-// (EOF also quits). A pager shows only its current page, with its number.
+//   screen | tap <id, text or image source> | type <id> <text> | swipe <pager-id> <page> | swipe <refresh-id>
+//   | seek <seek-bar-id> <value> | network wifi|cell|none | back | wait <ms> | quit
+// (EOF also quits). A pager shows only its current page, with its number. `swipe` on a refresh layout
+// pulls it; `seek` drags a seek bar's thumb to the value; `network` stands in for a change of network.
 // The app's settings (WELLENO_CONFIG_URL, WEBRADIO_API_URL) come from the environment. The app's own
 // console output goes to stderr (the device log); the screens go to stdout.
 using System;
@@ -16,7 +18,10 @@ using Android.App;
 using Android.OS;
 using Android.Views;
 using Android.Widget;
+using AndroidX.SwipeRefreshLayout.Widget;
 using AndroidX.ViewPager.Widget;
+using Plugin.Connectivity;
+using Plugin.Connectivity.Abstractions;
 
 public static class Device
 {
@@ -54,6 +59,13 @@ public static class Device
         }
     }
 
+    static readonly System.Collections.Generic.Dictionary<string, ConnectionType[]> Networks = new System.Collections.Generic.Dictionary<string, ConnectionType[]>
+    {
+        ["wifi"] = new[] { ConnectionType.WiFi },
+        ["cell"] = new[] { ConnectionType.Cellular },
+        ["none"] = new ConnectionType[0],
+    };
+
     static void Run(string[] c)
     {
         switch (c[0])
@@ -75,9 +87,24 @@ public static class Device
                 });
                 Settle(200);
                 break;
+            case "swipe" when c.Length == 2:
+                AndroidHost.Run(() => (Find(v => v.IdName == c[1]) as SwipeRefreshLayout ?? throw new ArgumentException("no refresh layout: " + c[1]))
+                    .PerformRefresh());
+                Settle(500);
+                break;
             case "swipe":
                 AndroidHost.Run(() => (Find(v => v.IdName == c[1]) as ViewPager ?? throw new ArgumentException("no pager: " + c[1]))
                     .SetCurrentItem(int.Parse(c[2]) - 1, true));
+                Settle(500);
+                break;
+            case "seek":
+                AndroidHost.Run(() => (Find(v => v.IdName == c[1]) as SeekBar ?? throw new ArgumentException("no seek bar: " + c[1]))
+                    .PerformSeek(int.Parse(c[2])));
+                Settle(500);
+                break;
+            case "network":
+                var types = c.Length == 2 && Networks.TryGetValue(c[1], out var t) ? t : throw new ArgumentException("networks: wifi, cell, none");
+                AndroidHost.Run(() => CrossConnectivity.Current.Simulate(types));
                 Settle(500);
                 break;
             case "back":
@@ -88,7 +115,7 @@ public static class Device
                 Settle(int.Parse(c[1]));
                 break;
             default:
-                throw new ArgumentException("commands: screen, tap <id-or-text>, type <id> <text>, swipe <pager-id> <page>, back, wait <ms>, quit");
+                throw new ArgumentException("commands: screen, tap <id-or-text>, type <id> <text>, swipe <pager-id> <page>, swipe <refresh-id>, seek <seek-bar-id> <value>, network wifi|cell|none, back, wait <ms>, quit");
         }
     }
 
