@@ -81,25 +81,22 @@ public static class Device
             case "type":
                 AndroidHost.Run(() =>
                 {
-                    var field = Find(v => v.IdName == c[1]) as TextView ?? throw new ArgumentException("no text field: " + c[1]);
+                    var field = Named<TextView>(c[1], "text field");
                     field.RequestFocus();
                     field.Text = c.Length > 2 ? c[2] : "";
                 });
                 Settle(200);
                 break;
             case "swipe" when c.Length == 2:
-                AndroidHost.Run(() => (Find(v => v.IdName == c[1]) as SwipeRefreshLayout ?? throw new ArgumentException("no refresh layout: " + c[1]))
-                    .PerformRefresh());
+                AndroidHost.Run(() => Named<SwipeRefreshLayout>(c[1], "refresh layout").PerformRefresh());
                 Settle(500);
                 break;
             case "swipe":
-                AndroidHost.Run(() => (Find(v => v.IdName == c[1]) as ViewPager ?? throw new ArgumentException("no pager: " + c[1]))
-                    .SetCurrentItem(int.Parse(c[2]) - 1, true));
+                AndroidHost.Run(() => Named<ViewPager>(c[1], "pager").SetCurrentItem(int.Parse(c[2]) - 1, true));
                 Settle(500);
                 break;
             case "seek":
-                AndroidHost.Run(() => (Find(v => v.IdName == c[1]) as SeekBar ?? throw new ArgumentException("no seek bar: " + c[1]))
-                    .PerformSeek(int.Parse(c[2])));
+                AndroidHost.Run(() => Named<SeekBar>(c[1], "seek bar").PerformSeek(int.Parse(c[2])));
                 Settle(500);
                 break;
             case "network":
@@ -167,6 +164,9 @@ public static class Device
         }
         return v;
     }
+
+    /// <summary>The view on screen with the given id, if it is of the kind a command needs.</summary>
+    static T Named<T>(string id, string kind) where T : View => Find(v => v.IdName == id) as T ?? throw new ArgumentException("no " + kind + ": " + id);
 
     static View Find(Func<View, bool> match) => Roots().SelectMany(r => Shown(r, 0)).Select(x => x.View).FirstOrDefault(match);
 

@@ -61,12 +61,13 @@ namespace WelleNo.Droid.Tests
         void BackToLiveTab() => AndroidHost.Run(() => app.Home.FindViewById<LinearLayout>(Id.tabBar).GetChildAt(0).PerformClick());
 
         /// <summary>The podcast row showing the given title.</summary>
-        static View Row(View list, string title) =>
-            All(list).First(v => v.HasOnClickListeners && v.FindViewById<TextView>(Id.tvDesc)?.Text == title);
+        static View Row(View list, string title) => Rows(list).First(v => v.FindViewById<TextView>(Id.tvDesc).Text == title);
+
+        /// <summary>The podcast rows, in order.</summary>
+        static IEnumerable<View> Rows(View list) => All(list).Where(v => v.HasOnClickListeners && v.FindViewById<TextView>(Id.tvDesc) != null);
 
         /// <summary>The image shown on each podcast row.</summary>
-        static string[] Covers(View list) => All(list).Where(v => v.HasOnClickListeners && v.FindViewById<TextView>(Id.tvDesc) != null)
-            .Select(v => v.FindViewById<ImageView>(Id.ivImage).ImageSource?.ToString()).ToArray();
+        static string[] Covers(View list) => Rows(list).Select(v => v.FindViewById<ImageView>(Id.ivImage).ImageSource?.ToString()).ToArray();
 
         [Fact]
         public void ReplayTabListsShowsAndLatestPodcastsAndAShowsEpisodes()
