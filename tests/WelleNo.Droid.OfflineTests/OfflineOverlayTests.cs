@@ -7,7 +7,9 @@ using Android.Views;
 using Android.Widget;
 using AndroidX.ViewPager.Widget;
 using Plugin.Connectivity;
+using PelnoLia.Framework.DependencyInjection;
 using Plugin.Connectivity.Abstractions;
+using SyreRa.Core;
 using SyreRa.Droid;
 using Xunit;
 using Id = SyreRa.Droid.Resource.Id;
@@ -50,6 +52,9 @@ namespace WelleNo.Droid.OfflineTests
                 Environment.SetEnvironmentVariable("WEBRADIO_API_URL", server.WebRadioApiUrl);
                 JavaServices.JavaServices.Install();
                 AndroidHost.Start(typeof(WelleNoApplication).Assembly);
+                // Counts the guide's failed requests, from before the splash screen hands on to home.
+                var epgErrors = 0;
+                AndroidHost.Run(() => Dependency.Instance.Resolve<IEpgManager>().ErrorOccurred += (s, e) => epgErrors++);
                 var home = Eventually(() => AndroidHost.CurrentActivity as WelleNoHomeActivity, a => a != null);
 
                 // The installed version (2.0, the manifest's) is older than the warning version, not
@@ -63,8 +68,11 @@ namespace WelleNo.Droid.OfflineTests
                 Eventually(() => home.FindViewById<ViewPager>(Id.pager), p => p?.Adapter?.Count >= 2);
 
                 // The network goes and comes back: the guide is asked for again, and still missing.
+                // The reload waits for that second failure, which would otherwise bring the overlay back.
+                Eventually(() => epgErrors, n => n == 1);
                 AndroidHost.Run(() => CrossConnectivity.Current.Simulate());
                 AndroidHost.Run(() => CrossConnectivity.Current.Simulate(ConnectionType.WiFi));
+                Assert.Equal(2, Eventually(() => epgErrors, n => n == 2));
                 var overlay = Eventually(() => Overlay(home.Window.DecorView), o => o != null);
                 Assert.Equal("Oups !", AndroidHost.Run(() => ((TextView)overlay.GetChildAt(1)).Text));
 
