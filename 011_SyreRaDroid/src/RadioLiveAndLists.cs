@@ -33,7 +33,7 @@ namespace SyreRa.Droid
 
         protected override void OnCreateView(View v)
         {
-            fragmentAdapter = new TestFragmentAdapter(FragmentManager);
+            fragmentAdapter = new TestFragmentAdapter(ChildFragmentManager);
             var viewPager = v.FindViewById<ViewPager>(Resource.Id.pager);
             viewPager.Adapter = fragmentAdapter;
             _pageIndicator = v.FindViewById<CirclePageIndicator>(Resource.Id.indicator);

@@ -94,7 +94,7 @@ namespace AndroidX.Fragment.App {
 					State = 1;
 					break;
 				case 1:
-					var container = Container ?? (ContainerId != 0 ? Manager.FindContainer (ContainerId) : null);
+					var container = (ContainerId != 0 ? Manager.FindContainer (ContainerId) : null) ?? Container;
 					View = OnCreateView (LayoutInflater.From (Context), container, null);
 					if (View != null) {
 						container?.AddView (View);
