@@ -78,8 +78,8 @@ namespace WelleNo.Droid.OfflineTests
 
                 AndroidHost.Run(() => overlay.GetChildAt(0).PerformClick());
                 Assert.Null(Eventually(() => Overlay(home.Window.DecorView), o => o == null));
-                var pager = Eventually(() => home.FindViewById<ViewPager>(Id.pager), p => p?.Adapter?.Count >= 2);
-                Assert.Equal(ViewStates.Visible, Eventually(() => pager.FindViewById<Button>(Id.btWatch)?.Visibility, v => v == ViewStates.Visible));
+                Assert.True(Eventually(() => home.FindViewById<ViewPager>(Id.pager)?.Adapter?.Count, n => n >= 2) >= 2);
+                Assert.Equal(ViewStates.Visible, Eventually(() => home.FindViewById<ViewPager>(Id.pager)?.FindViewById<Button>(Id.btWatch)?.Visibility, v => v == ViewStates.Visible));
             }
         }
     }
