@@ -32,6 +32,7 @@ namespace SyreRa.Droid
         {
             var view = inflater.Inflate(Layout, container, false);
             _layout = new FrameLayout(Context);
+            _overlay = null;
             _layout.AddView(view);
             OnCreateView(view);
             return _layout;

@@ -93,6 +93,34 @@ namespace WelleNo.Droid.Tests
         }
 
         /// <summary>
+        /// A replay list address that fails shows the Oops overlay; its reload button, the address
+        /// still failing, builds the tab again and shows the overlay again.
+        /// </summary>
+        [Fact]
+        public void AFailedReplayListShowsTheOopsOverlayAgainAfterItsReload()
+        {
+            var config = Dependency.Instance.Resolve<IConfigurationSource>().FullConfiguration;
+            var shows = config.Replays.Shows;
+            config.Replays.Shows = app.Server.BaseUrl + "/replays/no-shows.xml";
+            try
+            {
+                var home = app.Home;
+                AppFixture.Eventually(() => home.FindViewById<ViewGroup>(Id.content), c => c.ChildCount > 0);
+                AndroidHost.Run(() => home.FindViewById<LinearLayout>(Id.tabBar).GetChildAt(1).PerformClick());
+                var overlay = AppFixture.Eventually(() => All(home.FindViewById(Id.content)).OfType<OopsOverlay>().FirstOrDefault(), o => o != null);
+                AndroidHost.Run(() => overlay.GetChildAt(0).PerformClick());
+                var again = AppFixture.Eventually(() => All(home.FindViewById(Id.content)).OfType<OopsOverlay>().FirstOrDefault(), o => o != null && o != overlay);
+                Assert.NotNull(again);
+                Assert.NotSame(overlay, again);
+            }
+            finally
+            {
+                config.Replays.Shows = shows;
+                BackToLiveTab();
+            }
+        }
+
+        /// <summary>
         /// The second podcast row (the adapter maps rows past the headers and the strip to podcasts)
         /// plays its own file: the row unfolds with the pause icon and the file's length; a seek
         /// moves the position; its button pauses it.
