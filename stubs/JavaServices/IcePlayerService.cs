@@ -3,7 +3,9 @@
 // startPlaying opens the URL over HTTP asking for ICY metadata ("Icy-MetaData: 1"), reports
 // buffering, then playing once audio arrives, then each metadata block (StreamTitle='...';) it reads
 // every icy-metaint bytes; the stream's end reports reach-end, a failure interrupted. Stop and pause
-// close the stream and report stopped. Callbacks are posted on the main Looper, as the service does.
+// close the stream and report stopped; a pause remembers the URL and the last second played, and a
+// play message for that URL opens it again from that second (a stop, another URL or the end forgets
+// it). Callbacks are posted on the main Looper, as the service does.
 // A file (no icy-metaint) plays at its bit rate (taken as 128 kbit/s, the server's frames): its length
 // (Content-Length) and then each second played are broadcast as the max and current positions, in
 // seconds; a seek message opens it again from the second it names. Each URL opened is logged.
@@ -36,9 +38,23 @@ namespace JavaServices
                 var service = (JavaInstance)binder.Value;
                 var message = (Message)((JavaInstance)args[0]).Managed;
                 if (message.What == MsgPlay)
-                    JavaSide.Call(service, "startPlaying.(Ljava/lang/String;)V", message.Data.GetString("EXTRA_URL"));
+                {
+                    var url = message.Data.GetString("EXTRA_URL");
+                    object paused;
+                    lock (service.Fields)
+                        service.Fields.Remove("paused", out paused);
+                    if (paused is (string pausedUrl, long second) && pausedUrl == url)
+                        Start(service, url, (int)second);
+                    else
+                        JavaSide.Call(service, "startPlaying.(Ljava/lang/String;)V", url);
+                }
                 else if (message.What == MsgPause || message.What == MsgStop)
                 {
+                    lock (service.Fields)
+                        if (message.What == MsgStop)
+                            service.Fields.Remove("paused");
+                        else if (service.Fields.ContainsKey("playing") && service.Fields.TryGetValue("second", out var second))
+                            service.Fields["paused"] = ((string)service.Fields["url"], (long)second);
                     Close(service);
                     Post(service, CancellationToken.None, "onPlayerStopped.()V");
                 }
@@ -62,6 +78,7 @@ namespace JavaServices
             {
                 self.Fields["playing"] = playing;
                 self.Fields["url"] = url;
+                self.Fields.Remove("second");
             }
             Task.Run(() => Play(self, url, playing.Token, fromSecond));
         }
@@ -123,10 +140,16 @@ namespace JavaServices
                         else if (file != null && (played += read) >= (long)fromSecond * BytesPerSecond && played / BytesPerSecond > (played - read) / BytesPerSecond)
                         {
                             Broadcast(token, PurposeGetPlayerPosition, "EXTRA_CURRENT_POSITION", played / BytesPerSecond);
+                            lock (service.Fields)
+                                if (!token.IsCancellationRequested)
+                                    service.Fields["second"] = played / BytesPerSecond;
                             await Task.Delay(1000, token);
                         }
                     }
                 }
+                lock (service.Fields)
+                    if (!token.IsCancellationRequested)
+                        service.Fields.Remove("second");
                 Post(service, token, "onPlayerReachEnd.()V");
             }
             catch (Exception e) when (e is HttpRequestException || e is IOException || e is OperationCanceledException)

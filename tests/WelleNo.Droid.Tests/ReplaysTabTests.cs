@@ -148,6 +148,13 @@ namespace WelleNo.Droid.Tests
             AndroidHost.Run(() => button.PerformClick());
             Assert.Equal(PlayPauseButton.State.Idle, AppFixture.Eventually(() => button.CurrentState, s => s == PlayPauseButton.State.Idle));
             Assert.NotEqual(PlayerState.Playing, player.State);
+
+            // Played again, it goes on from where it was paused, not from the start.
+            var paused = AndroidHost.Run(() => row.FindViewById<TextView>(Id.tvCurrentTime).Text);
+            AndroidHost.Run(() => button.PerformClick());
+            Assert.InRange(AppFixture.Eventually(() => row.FindViewById<TextView>(Id.tvCurrentTime).Text, t => t != paused), "00:05", "00:10");
+            AndroidHost.Run(() => button.PerformClick());
+            AppFixture.Eventually(() => button.CurrentState, s => s == PlayPauseButton.State.Idle);
             BackToLiveTab();
         }
 
