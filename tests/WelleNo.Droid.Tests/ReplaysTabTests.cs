@@ -105,11 +105,12 @@ namespace WelleNo.Droid.Tests
             try
             {
                 var home = app.Home;
+                OopsOverlay Overlay() => All(home.FindViewById(Id.content)).OfType<OopsOverlay>().FirstOrDefault();
                 AppFixture.Eventually(() => home.FindViewById<ViewGroup>(Id.content), c => c.ChildCount > 0);
                 AndroidHost.Run(() => home.FindViewById<LinearLayout>(Id.tabBar).GetChildAt(1).PerformClick());
-                var overlay = AppFixture.Eventually(() => All(home.FindViewById(Id.content)).OfType<OopsOverlay>().FirstOrDefault(), o => o != null);
+                var overlay = AppFixture.Eventually(Overlay, o => o != null);
                 AndroidHost.Run(() => overlay.GetChildAt(0).PerformClick());
-                var again = AppFixture.Eventually(() => All(home.FindViewById(Id.content)).OfType<OopsOverlay>().FirstOrDefault(), o => o != null && o != overlay);
+                var again = AppFixture.Eventually(Overlay, o => o != null && o != overlay);
                 Assert.NotNull(again);
                 Assert.NotSame(overlay, again);
             }
