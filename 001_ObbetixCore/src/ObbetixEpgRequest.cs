@@ -123,7 +123,7 @@ namespace Obbetix.Core
             foreach (Response.Day d in response.Days)
             {
 				// Only the first key's show list of each day is searched.
-				foreach (Response.Show s in d.FirstOrDefault().Value)
+				foreach (Response.Show s in d.FirstOrDefault().Value ?? new List<Response.Show>())
 				{
 					if(time.Ticks>=s.StartTime.Ticks){
 						if (time.Ticks <= s.EndTime.Ticks && s.Date == time.Date)
