@@ -109,12 +109,12 @@ namespace WelleNo.Core
 
             public IRadioShow GetShowAt(DateTime time)
             {
-                // The lookup time is converted to UTC but StartTime is used as parsed; both ends
+                // The lookup time and each show's times are converted to UTC; both ends
                 // of the range are inclusive, and the first matching show wins where two overlap.
                 var time0 = time.ToUniversalTime();
                 foreach (var show in Epg.Shows)
                 {
-                    if (time0.Ticks >= show.StartTime.Ticks && time0.Ticks <= show.EndTime.Ticks)
+                    if (time0.Ticks >= show.StartTime.ToUniversalTime().Ticks && time0.Ticks <= show.EndTime.ToUniversalTime().Ticks)
                     {
                         return show;
                     }
