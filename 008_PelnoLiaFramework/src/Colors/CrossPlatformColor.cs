@@ -67,6 +67,25 @@ namespace PelnoLia.Framework.Colors
             return result;
         }
 
+        public override bool Equals(object obj)
+        {
+            CrossPlatformColor other = obj as CrossPlatformColor;
+            return other != null && Equals(other);
+        }
+
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + Red;
+                hash = hash * 31 + Green;
+                hash = hash * 31 + Blue;
+                hash = hash * 31 + Alpha.GetHashCode();
+                return hash;
+            }
+        }
+
         /// <summary>
         /// Output order is alpha, red, green, blue. For example, alpha 0.5 with (255,0,0) gives
         /// "#80FF0000", since 255*0.5 rounds to 128, which is hex 80.
