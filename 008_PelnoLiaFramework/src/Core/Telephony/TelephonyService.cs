@@ -48,10 +48,9 @@ namespace PelnoLia.Framework.Core.Telephony
 
         public string CarrierDialCode
         {
-            // FirstOrDefault gives null when no entry matches CarrierCountryCode, so reading
-            // DialCode then throws a NullReferenceException. Where several entries match, the
-            // first in list order wins.
-            get { return _countries.FirstOrDefault(IsCarrierCountryCode).DialCode; }
+            // FirstOrDefault gives null when no entry matches CarrierCountryCode, so the property
+            // then returns null. Where several entries match, the first in list order wins.
+            get { return _countries.FirstOrDefault(IsCarrierCountryCode)?.DialCode; }
         }
 
         private bool IsCarrierCountryCode(Country country)
