@@ -299,7 +299,7 @@ namespace PelnoLia.Framework.Core.Telephony
    },
    {
       ""name"":""Cyprus"",
-      ""dial_code"":""+537"",
+      ""dial_code"":""+357"",
       ""code"":""CY""
    },
    {
@@ -474,7 +474,7 @@ namespace PelnoLia.Framework.Core.Telephony
    },
    {
       ""name"":""Guyana"",
-      ""dial_code"":""+595"",
+      ""dial_code"":""+592"",
       ""code"":""GY""
    },
    {
