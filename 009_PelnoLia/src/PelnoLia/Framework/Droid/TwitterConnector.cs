@@ -40,10 +40,10 @@ namespace PelnoLia.Framework.Droid {
 
             if (account != null) {
                 // If the stored account lacks a token property, the exception is swallowed and the
-                // returned task never completes.
+                // returned task completes with false.
                 try {
                     onTokenRetrieved (account);
-                } catch (Exception) { }
+                } catch (Exception) { tcs.TrySetResult (false); }
             }
             else {
                 // The callback URL must match the one set for the consumer key, or the Twitter
@@ -71,7 +71,7 @@ namespace PelnoLia.Framework.Droid {
                         }
                         else
                             tcs.SetResult (false);
-                    } catch (Exception) { }
+                    } catch (Exception) { tcs.TrySetResult (false); }
                 };
 
                 // Login returns the pending task right away; it completes only when the sign-in
