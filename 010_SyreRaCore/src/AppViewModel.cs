@@ -1,3 +1,4 @@
+using System;
 using System.Threading.Tasks;
 using SyreRa.Core.WebRadio.API;
 
@@ -21,19 +22,34 @@ namespace SyreRa.Core
         }
         
         /// <summary>
-        /// Ordinal-free string.Compare is used, so "10.0" sorts before "9.0"; versions must have
-        /// the same width to compare correctly.
+        /// Versions are compared component by component, numerically where both components are
+        /// numbers, so "9.0" is older than "10.0".
         /// </summary>
         public bool ShouldWarnVersion(string installedVersion)
         {
-            // True when the installed version sorts before WarningVersion.
-            return string.Compare(installedVersion, _configurationSource.WarningVersion) < 0;
+            // True when the installed version is older than WarningVersion.
+            return CompareVersions(installedVersion, _configurationSource.WarningVersion) < 0;
+        }
+
+        private static int CompareVersions(string a, string b)
+        {
+            if (a == null || b == null) return string.Compare(a, b);
+            var left = a.Split('.');
+            var right = b.Split('.');
+            for (int i = 0; i < Math.Max(left.Length, right.Length); i++)
+            {
+                var l = i < left.Length ? left[i] : "0";
+                var r = i < right.Length ? right[i] : "0";
+                int c = int.TryParse(l, out var ln) && int.TryParse(r, out var rn) ? ln.CompareTo(rn) : string.Compare(l, r);
+                if (c != 0) return c;
+            }
+            return 0;
         }
 
         public bool ShouldBlockVersion(string installedVersion)
         {
-            // True when the installed version sorts before MandatoryVersion.
-            return string.Compare(installedVersion, _configurationSource.MandatoryVersion) < 0;
+            // True when the installed version is older than MandatoryVersion.
+            return CompareVersions(installedVersion, _configurationSource.MandatoryVersion) < 0;
         }
         
         public async Task UpdateWebRadiosAsync()
