@@ -35,7 +35,7 @@ namespace SyreRa.Core
 		{
 			return new MessageValidationResults
 			{
-				IsTextValid = ((TextLengthLimit == -1 || Text.Length + Tag.Length <= TextLengthLimit) && !string.IsNullOrEmpty(Text) && Text != Tag),
+				IsTextValid = (!string.IsNullOrEmpty(Text) && Text != Tag && (TextLengthLimit == -1 || Text.Length + Tag.Length <= TextLengthLimit)),
 				IsPictureValid = PictureAllowed || Picture == null,
 			};
 		}

@@ -33,7 +33,7 @@ namespace SyreRa.Core
 		{
 			get
 			{
-				if(base.Text.StartsWith(Tag) && base.Text.Length >= Tag.Length)
+				if(base.Text != null && base.Text.StartsWith(Tag) && base.Text.Length >= Tag.Length)
 				{
 					base.Text = base.Text.Remove(0, Tag.Length);
 				}
