@@ -684,7 +684,7 @@ namespace SyreRa.Core
                             //Therefore, the index is at the last element (and the display song is only set through metadata, ie. mpplayer)
                             if (SongsPlayed.LastOrDefault() != null)
                             {
-                                DisplayedSong = CurrentSongNotFetchable;
+                                DisplayedSong = SongsPlayed.LastOrDefault();
                             }
 
                             if (SongsPlayed.Count == 1)
@@ -702,7 +702,7 @@ namespace SyreRa.Core
                         {
                             await RefreshPlaylist(retryCount + 1, maxRetryCount);
                         }
-                    }, TaskScheduler.FromCurrentSynchronizationContext());
+                    }, SynchronizationContext.Current != null ? TaskScheduler.FromCurrentSynchronizationContext() : TaskScheduler.Default);
                 }
                 else
                 {
@@ -748,7 +748,7 @@ namespace SyreRa.Core
             if (NetworkMonitor.IsConnected)
                 Task.Run(async () => await RefreshPlaylist());
             if (type != _currentQualityConfiguration && Player.State == PlayerState.Playing)
-                Play(CurrentRadioSelection);
+                Play(CurrentRadioSelection, CurrentStreamUrl, false);
         }
 
         private void HandleAdvertising(IIceAdvertising ad)
