@@ -269,11 +269,10 @@ namespace SyreRa.Core
             {
                 get
                 {
-                    // Flags the underlying song itself as live, so the flag stays set on that song
-                    // after newer songs arrive.
+                    // Sets the live flag on the underlying song itself, and clears it again on that
+                    // song after newer songs arrive.
                     var item = PlayerManager.SongsPlayed[index];
-                    if (index == PlayerManager.SongsPlayed.Count - 1)
-                        item.IsLive = true;
+                    item.IsLive = index == PlayerManager.SongsPlayed.Count - 1;
 
                     return new TheOldestSongViewModel(item, _translations);
                 }
