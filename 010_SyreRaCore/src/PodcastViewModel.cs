@@ -97,7 +97,7 @@ namespace SyreRa.Core
         public void TogglePlayPaused()
         {
             // Buffering counts as active so a tap during loading pauses instead of starting again.
-            if (IsPlaying || IsBuffering)
+            if (IsPlaying || (IsBuffering && StreamUrl == PlayerManager.CurrentStreamUrl))
                 Pause();
             else
                 Play();
