@@ -200,6 +200,7 @@ namespace SyreRa.Core
                 return;
             }
 
+            SelectedPodcast?.Stop(false);
             SelectedPodcast = null;
             SelectedSequence = null;
             await LoadDataAsync();
