@@ -41,9 +41,9 @@ namespace SyreRa.Core
 			}
 			set 
 			{
-				// The tag is removed from the new value only when the stored text already starts
+				// The tag is removed from the new value only when the new value starts
 				// with it; otherwise the value is stored as given.
-				if(base.Text.StartsWith(Tag) && value.Length >= Tag.Length)
+				if(value.StartsWith(Tag) && value.Length >= Tag.Length)
 				{
 					base.Text = value.Remove(0, Tag.Length);
 				}
