@@ -397,6 +397,7 @@ namespace SyreRa.Droid
             public void OnStreamClosed(AnalyticsMediaPlayerActivity sefl)
             {
                 System.Console.WriteLine("Stream closed during ad.");
+                _adLabelTimer?.Stop();
             }
 
             public void OnStreamPaused(AnalyticsMediaPlayerActivity self, int currentPositionInSeconds)
