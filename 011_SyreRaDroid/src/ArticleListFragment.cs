@@ -454,7 +454,8 @@ namespace SyreRa.Droid
 
         public void Clear()
         {
-            this.Items.Clear();
+            this.Items?.Clear();
+            this.NotifyDataSetChanged();
         }
 
         protected T GetItemAt(int position)
