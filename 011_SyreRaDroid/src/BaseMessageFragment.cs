@@ -545,6 +545,12 @@ namespace SyreRa.Droid
             if (tvCount != null)
             {
                 ApplyTwitterRules(text);
+                // ApplyTwitterRules reattaches the handler, which stays attached only while the
+                // field has focus.
+                if (!EtComment.HasFocus)
+                {
+                    EtComment.TextChanged -= OnTextChanged;
+                }
             }
         }
     }
@@ -566,6 +572,7 @@ namespace SyreRa.Droid
 
 		internal override async void Send(IEmailMessageViewModel viewModel)
 		{
+			ProgressDialog progress = null;
 			try
 			{
                 Analytics.TrackEvent("Message Mail Send");
@@ -579,7 +586,7 @@ namespace SyreRa.Droid
                     return;
                 }
 
-				var progress = ProgressDialog.Show(Context, null, viewModel.Loading, true);
+				progress = ProgressDialog.Show(Context, null, viewModel.Loading, true);
 
 				var addresses = recipient.Address;
 				// The subject and body are percent-encoded so that spaces, ampersands and question
@@ -616,6 +623,7 @@ namespace SyreRa.Droid
 			}
 			catch (Exception ex)
 			{
+				progress?.Dismiss();
 				Analytics.TrackEvent("Message Mail Error");
                 HandleResult(ex);
 			}
