@@ -56,13 +56,12 @@ namespace SyreRa.Droid
             lastState = newState;
             LinearLayoutManager layoutManager = (LinearLayoutManager)recyclerView.GetLayoutManager();
 
-            // A zero pivot falls back to the sum of the edges, not half of it, so that value is
-            // twice the midpoint.
+            // A zero pivot falls back to the midpoint of the edges.
             if (CenterPivot == 0)
             {
                 CenterPivot = layoutManager.Orientation == LinearLayoutManager.Horizontal
-                        ? (recyclerView.Left + recyclerView.Right)
-                        : (recyclerView.Top + recyclerView.Bottom);
+                        ? (recyclerView.Left + recyclerView.Right) / 2
+                        : (recyclerView.Top + recyclerView.Bottom) / 2;
             }
 
             if (!autoSet && newState == RecyclerView.ScrollStateIdle)
