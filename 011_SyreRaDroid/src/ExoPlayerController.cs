@@ -78,14 +78,17 @@ namespace SyreRa.Droid
 
 		/// <summary>
 		/// Drops the callbacks, so events that arrive later are ignored by the null-conditional
-		/// calls. The player is stopped but not released.
+		/// calls. The player is stopped and released.
 		/// </summary>
 		public void Finish()
 		{
 			_callbacks = null;
 			_mainThreadHandler = null;
 			if (_exoPlayer != null)
+			{
 				_exoPlayer.Stop();
+				_exoPlayer.Release();
+			}
 		}
 
 		public int CurrentPositionInSeconds()
@@ -395,9 +398,9 @@ namespace SyreRa.Droid
 					break;
 
 				case ExoPlayer.StateReady:
-                    // On Ready the stored intent decides between Ready and Paused, and is then
-                    // applied to the player.
-                    _currentState = _shouldPlay ? ExoPlayerControllerState.StateReady : ExoPlayerControllerState.StatePaused;
+                    // On Ready the stored intent decides between Playing, Ready and Paused, and is
+                    // then applied to the player.
+                    _currentState = _shouldPlay ? (playWhenReady ? ExoPlayerControllerState.StatePlaying : ExoPlayerControllerState.StateReady) : ExoPlayerControllerState.StatePaused;
 					DispatchStateCallbacks();
 					_exoPlayer.PlayWhenReady = _shouldPlay;
 					break;
