@@ -264,6 +264,7 @@ namespace SyreRa.Droid
 			IsVideo = true;
 			UpdateCurrentState(ExoPlayerControllerState.StateBuffering);
 
+			_exoPlayerController?.Finish();
 			_exoPlayerController = new ExoPlayerController(this);
 			_exoPlayerController.OpenVideoStream(uriString);
 		}
@@ -273,6 +274,7 @@ namespace SyreRa.Droid
 			IsVideo = false;
 			UpdateCurrentState(ExoPlayerControllerState.StateBuffering);
 
+			_exoPlayerController?.Finish();
 			_exoPlayerController = new ExoPlayerController(this);
 			_exoPlayerController.OpenPlainAudioStream(mp3UriString);
 
@@ -363,10 +365,10 @@ namespace SyreRa.Droid
 		/// </summary>
 		public void ResizeVideo()
 		{
-			if (IsVideo)
+			if (IsVideo && _videoWidth > 0 && _videoHeight > 0 && _visualisation != null)
 			{
-				// A zero video size gives a zero ratio and a division by zero here, so it should
-				// run only after a size is reported.
+				// Runs only once a size is reported: a zero video size would give a zero ratio and
+				// a division by zero here.
 				int origWidth = _videoWidth;
 				int origHeight = _videoHeight;
 
