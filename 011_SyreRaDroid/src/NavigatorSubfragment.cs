@@ -68,9 +68,14 @@ namespace SyreRa.Droid
 
         protected void ShowOopsOverlay(bool visible)
         {
-            // Each visible call adds another overlay; only the last one is kept in _overlay.
+            // Each visible call replaces any overlay shown before with a new one.
             if (visible && this.Context != null)
             {
+                if (_overlay != null)
+                {
+                    _layout.RemoveView(_overlay);
+                }
+
                 _overlay = new OopsOverlay(this.Context);
                 _overlay.LayoutMatchParent();
 
