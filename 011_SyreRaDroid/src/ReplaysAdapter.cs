@@ -21,6 +21,13 @@ namespace SyreRa.Droid
                 _podcasts = value;
                 var newCount = _podcasts?.Count ?? 0;
 
+                // Header, sequences and sub-header rows appear or vanish with the podcasts.
+                if (count == 0 || newCount == 0)
+                {
+                    NotifyDataSetChanged();
+                    return;
+                }
+
                 // Podcast rows are assumed to start at adapter position 3, after header, sequences
                 // and sub-header. Removing the old count then inserting the new count redraws them
                 // without a full reset.
