@@ -173,6 +173,7 @@ namespace RadioApp.Tests
             Assert.Equal(station.Server.BaseUrl + "/json/epg24h_5.json", config.Live["welleno"].Audio.Epg);
             Assert.True(app.ShouldWarnVersion("1.9"));
             Assert.False(app.ShouldWarnVersion("2.0"));
+            Assert.False(app.ShouldWarnVersion("10.0"));
             Assert.True(app.ShouldBlockVersion("1.4"));
             Assert.False(app.ShouldBlockVersion("1.5"));
         }

@@ -8,6 +8,8 @@ using Android.Widget;
 using AndroidX.RecyclerView.Widget;
 using AndroidX.ViewPager.Widget;
 using PelnoLia.Framework.DependencyInjection;
+using Plugin.Connectivity;
+using Plugin.Connectivity.Abstractions;
 using SyreRa.Core;
 using SyreRa.Droid;
 using Xunit;
@@ -47,6 +49,11 @@ namespace WelleNo.Droid.Tests
                 Assert.Equal(PlayerState.Playing, AppFixture.Eventually(() => manager.State, s => s == PlayerState.Playing));
                 Assert.Equal("Someone Like You", AppFixture.Eventually(() => home.FindViewById<TextView>(Id.TitleLabel).Text, t => t == "Someone Like You"));
                 Assert.Equal("Adele", AndroidHost.Run(() => home.FindViewById<TextView>(Id.ArtistLabel).Text));
+
+                // A change of network while it plays opens the web radio's stream again.
+                var other = CrossConnectivity.Current.ConnectionTypes.Contains(ConnectionType.WiFi) ? ConnectionType.Cellular : ConnectionType.WiFi;
+                AndroidHost.Run(() => CrossConnectivity.Current.Simulate(other));
+                Assert.StartsWith(app.Server.BaseUrl + "/live/webradio-1.mp3?", AppFixture.Eventually(() => player.Played.ElementAtOrDefault(1), u => u != null));
             }
             finally
             {
@@ -54,10 +61,11 @@ namespace WelleNo.Droid.Tests
                 // The live stream is handed to the player after a delay: stopping before that
                 // would leave it to start afterwards.
                 AndroidHost.Run(() => manager.Play(RadioSelection.WelleNo));
-                AppFixture.Eventually(() => player.Played.Count, n => n == 2);
+                AppFixture.Eventually(() => player.Played.Count, n => n == 3);
                 AndroidHost.Run(() => manager.Player = player.Inner);
                 AppFixture.Eventually(() => manager.State, s => s == PlayerState.Playing);
                 AndroidHost.Run(() => manager.Stop());
+                AndroidHost.Run(() => CrossConnectivity.Current.Simulate(null));
                 AppFixture.Eventually(() => home.FindViewById<TextView>(Id.TitleLabel).Text, t => t == "Balance ton quoi");
                 AndroidHost.Run(() => stations.SetCurrentItem(0, false));
             }
@@ -76,7 +84,9 @@ namespace WelleNo.Droid.Tests
         }
 
         /// <summary>
-        /// An articles address that fails leaves the list empty, which shows the Oops overlay.
+        /// An articles address that fails leaves the list empty, which shows the Oops overlay; its
+        /// reload, still failing, shows one overlay again, and the reload once the address answers
+        /// takes the overlay away.
         /// </summary>
         [Fact]
         public void AnEmptyArticleListShowsTheOopsOverlay()
@@ -91,6 +101,13 @@ namespace WelleNo.Droid.Tests
                 var overlay = AppFixture.Eventually(() => (list.Parent as ViewGroup)?.GetChildAt(1), v => v is OopsOverlay);
                 Assert.IsType<OopsOverlay>(overlay);
                 Assert.Equal(0, AndroidHost.Run(() => list.ChildCount));
+
+                var frame = (ViewGroup)list.Parent;
+                AndroidHost.Run(() => ((OopsOverlay)overlay).GetChildAt(0).PerformClick());
+                var again = AppFixture.Eventually(() => frame.GetChildAt(frame.ChildCount - 1), v => v is OopsOverlay && v != overlay);
+                config.Articles = articles;
+                AndroidHost.Run(() => ((OopsOverlay)again).GetChildAt(0).PerformClick());
+                Assert.Equal(1, AppFixture.Eventually(() => frame.ChildCount, n => n == 1 && list.ChildCount > 0));
             }
             finally
             {
