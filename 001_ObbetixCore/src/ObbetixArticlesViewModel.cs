@@ -16,7 +16,7 @@ namespace Obbetix.Core
 			}
 		}
 
-		public ObbetixArticlesViewModel(IArticlesRequest articlesRequest, ITorreLor translations, IRTLStyles styles)
+		public ObbetixArticlesViewModel(IArticlesRequest articlesRequest, ITranslations translations, IRTLStyles styles)
 			: base(articlesRequest, translations, styles)
 		{
 		}

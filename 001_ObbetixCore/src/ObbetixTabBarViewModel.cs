@@ -7,7 +7,7 @@ namespace Obbetix.Core
     /// </summary>
     public class ObbetixTabbarViewModel : MainTabbarViewModel
     {
-        public ObbetixTabbarViewModel (IRTLStyles styles, ITorreLor translations) :base(styles,translations)
+        public ObbetixTabbarViewModel (IRTLStyles styles, ITranslations translations) :base(styles,translations)
         {
             this.Styles = styles;
             // The order radio, news, messages, consent sets the tab order. ToUpper uses the

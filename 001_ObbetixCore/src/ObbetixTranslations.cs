@@ -7,7 +7,7 @@ namespace Obbetix.Core
     /// reads the resource again at the current culture, so the value follows a culture change
     /// without caching.
     /// </summary>
-    public class ObbetixTranslations : ITorreLor
+    public class ObbetixTranslations : ITranslations
     {
         //Common
         public string Common_Ok { get { return Translations.common_ok; }}

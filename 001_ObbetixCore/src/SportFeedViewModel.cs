@@ -34,7 +34,7 @@ namespace Obbetix.Core
 
         public SportFeedViewModel(
             ISportFeedRequest request,
-            ITorreLor translations,
+            ITranslations translations,
             IRTLStyles styles,
             ISocialFeedFactory social
         )

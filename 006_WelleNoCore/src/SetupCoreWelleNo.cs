@@ -43,7 +43,7 @@ namespace WelleNo.Core
 			// This registers ForceDeviceTranslator as ITranslator, the same interface Initialize
 			// resolves and initializes.
 			injector.RegisterSingleton<ForceDeviceTranslator, ITranslator>(false);
-            injector.RegisterFactory<WelleNoTranslations, ITorreLor>();
+            injector.RegisterFactory<WelleNoTranslations, ITranslations>();
 
 			injector.RegisterFactory<WelleNoJalralorParams, JalralorParams>();
 			injector.RegisterFactory<WelleNoCimEventKey, IRTLCimEventKey>();

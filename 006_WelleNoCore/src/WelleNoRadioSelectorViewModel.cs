@@ -62,7 +62,7 @@ namespace WelleNo.Core
         /// All dependencies go straight to the base class; this subclass only changes how the radio
         /// list is built.
         /// </summary>
-        public WelleNoRadioSelectorViewModel(IRadioViewModelFactory radioViewModelFactory, IRadioEpgRequest feelGoodEpgRequest, RadioSelectorViewModel.Settings settings, ITimeProvider timeProvider, IRTLStyles styles, ITorreLor translations, IEpgManager epgManager, SyreRa.Core.WebRadio.API.IRadiosAPI radiosAPI, IPlayerManager playerManager, ICIMAudienceManager audienceManager, IRTLAnalytics analytics, ICIMStreamManager streamManager) : base(radioViewModelFactory, feelGoodEpgRequest, settings, timeProvider, styles, translations, epgManager, radiosAPI, playerManager, audienceManager, analytics, streamManager)
+        public WelleNoRadioSelectorViewModel(IRadioViewModelFactory radioViewModelFactory, IRadioEpgRequest feelGoodEpgRequest, RadioSelectorViewModel.Settings settings, ITimeProvider timeProvider, IRTLStyles styles, ITranslations translations, IEpgManager epgManager, SyreRa.Core.WebRadio.API.IRadiosAPI radiosAPI, IPlayerManager playerManager, ICIMAudienceManager audienceManager, IRTLAnalytics analytics, ICIMStreamManager streamManager) : base(radioViewModelFactory, feelGoodEpgRequest, settings, timeProvider, styles, translations, epgManager, radiosAPI, playerManager, audienceManager, analytics, streamManager)
         {
         }
     }

@@ -6,7 +6,7 @@ namespace WelleNo.Core
 	/// This maps the framework's text names onto keys in the generated Translations class. Several
 	/// names differ from their keys, so the key, not the property name, decides which text shows.
 	/// </summary>
-	public class WelleNoTranslations : ITorreLor
+	public class WelleNoTranslations : ITranslations
 	{
 		public string Common_Ok => Translations.common_ok;
 		public string Common_No_Connection => Translations.common_no_connection;

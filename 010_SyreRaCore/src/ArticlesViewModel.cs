@@ -12,7 +12,7 @@ namespace SyreRa.Core
 	{
 		public IArticlesRequest ArticlesRequest;
 
-		ITorreLor _translations;
+		ITranslations _translations;
 		IList<IArticleViewModel> _articles;
 
 		public virtual float HeightWidthRatio
@@ -23,7 +23,7 @@ namespace SyreRa.Core
 
 		public IRTLStyles Styles { get; set; }
 
-		public ArticlesViewModel(IArticlesRequest articlesRequest, ITorreLor translations, IRTLStyles styles)
+		public ArticlesViewModel(IArticlesRequest articlesRequest, ITranslations translations, IRTLStyles styles)
 		{
 			ArticlesRequest = articlesRequest;
 			_articles = new List<IArticleViewModel>();

@@ -13,7 +13,7 @@ namespace SyreRa.Core
 	public class EmailMessageViewModel : MessageViewModel, IEmailMessageViewModel
 	{
 		ISettings _settings;
-		public EmailMessageViewModel(IMessageHolder messageHolder, ISettings settings, IRTLStyles styles, ITorreLor translations) : 
+		public EmailMessageViewModel(IMessageHolder messageHolder, ISettings settings, IRTLStyles styles, ITranslations translations) : 
 			base(messageHolder, styles, translations, translations.Messages_Email_Header, -1, true)
 		{
 			_settings = settings;

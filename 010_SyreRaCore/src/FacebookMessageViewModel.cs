@@ -9,7 +9,7 @@ namespace SyreRa.Core
     /// </summary>
     public class FacebookMessageViewModel : MessageViewModel, IFacebookMessageViewModel
     {
-		public FacebookMessageViewModel(IMessageHolder messageHolder, IRTLStyles styles, ITorreLor translations) : base(messageHolder, styles, translations, translations.Messages_Facebook_Header, -1, true)
+		public FacebookMessageViewModel(IMessageHolder messageHolder, IRTLStyles styles, ITranslations translations) : base(messageHolder, styles, translations, translations.Messages_Facebook_Header, -1, true)
 		{
 		}
 		/// <summary>

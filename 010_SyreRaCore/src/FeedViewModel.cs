@@ -11,7 +11,7 @@ namespace SyreRa.Core
 	/// </summary>
 	public abstract class FeedViewModel : IFeedViewModel
 	{
-		protected ITorreLor Translations { get; private set; }
+		protected ITranslations Translations { get; private set; }
 		protected IRTLStyles Styles { get; private set; }
 		protected IFeedRequest Request { get; }
 
@@ -47,7 +47,7 @@ namespace SyreRa.Core
 
 		public abstract string WebsiteUrl { get; }
 
-		public FeedViewModel(IFeedRequest feedRequest, ITorreLor translations, IRTLStyles styles, ISocialFeedFactory social)
+		public FeedViewModel(IFeedRequest feedRequest, ITranslations translations, IRTLStyles styles, ISocialFeedFactory social)
 		{
 			Request = feedRequest;
 			Translations = translations;

@@ -10,9 +10,9 @@ namespace SyreRa.Core
 	/// </summary>
 	public class LiveViewModel : ILiveViewModel
 	{
-		private readonly ITorreLor _translations;
+		private readonly ITranslations _translations;
 
-		public LiveViewModel( ITorreLor translations )
+		public LiveViewModel( ITranslations translations )
 		{
 			_translations = translations;
 		}

@@ -14,7 +14,7 @@ namespace SyreRa.Core
 
 		public string[] UnselectedImages { get; }
 
-		public MainTabbarViewModel( IRTLStyles styles, ITorreLor translations )
+		public MainTabbarViewModel( IRTLStyles styles, ITranslations translations )
 		{
 			Styles = styles;
 

@@ -9,12 +9,12 @@ namespace SyreRa.Core
 	/// </summary>
 	public abstract class MessageViewModel : IMessageViewModel
 	{
-		protected ITorreLor Translations;
+		protected ITranslations Translations;
 		public IRTLStyles Styles { get; private set; }
 
 		public string Headline { get; private set; }
 
-		public MessageViewModel(IMessageHolder messageHolder, IRTLStyles styles, ITorreLor translations, string headline, int textLenghtLimit = -1, bool pictureAllowed = true)
+		public MessageViewModel(IMessageHolder messageHolder, IRTLStyles styles, ITranslations translations, string headline, int textLenghtLimit = -1, bool pictureAllowed = true)
 		{
 			MessageHolder = messageHolder;
 			Styles = styles;

@@ -9,7 +9,7 @@ namespace SyreRa.Core
 	/// </summary>
 	public abstract class MiniPlayerViewModel : PlaylistViewModel, IMiniPlayerViewModel
 	{
-		private readonly ITorreLor _translations;
+		private readonly ITranslations _translations;
 
 		public virtual bool ShowOpenPlaylistButton => true;
 
@@ -32,7 +32,7 @@ namespace SyreRa.Core
 		/// </summary>
 		public string NoDataText => _translations.Common_Oops + " " + _translations.Common_No_Connection;
 
-		protected MiniPlayerViewModel(IPlayerManager playerManager, IPlaylistAppearance playlistApperance, IRTLStyles styles, ITorreLor translations, IRadioSelectorViewModel selectorViewModel) : base( playerManager, playlistApperance, styles, translations, selectorViewModel)
+		protected MiniPlayerViewModel(IPlayerManager playerManager, IPlaylistAppearance playlistApperance, IRTLStyles styles, ITranslations translations, IRadioSelectorViewModel selectorViewModel) : base( playerManager, playlistApperance, styles, translations, selectorViewModel)
 		{
 			_translations = translations;
 

@@ -71,7 +71,7 @@ namespace SyreRa.Core
 
 
         #region Private Fields
-        private readonly ITorreLor _translations;
+        private readonly ITranslations _translations;
 
         private readonly IRadioSelectorViewModel _selectorViewModel;
 
@@ -91,7 +91,7 @@ namespace SyreRa.Core
             IPlayerManager playerManager,
             IPlaylistAppearance playlistAppearance,
             IRTLStyles styles,
-            ITorreLor translations, 
+            ITranslations translations, 
             IRadioSelectorViewModel selectorViewModel)
         {
             PlayerManager = playerManager;
@@ -234,9 +234,9 @@ namespace SyreRa.Core
         private class SongViewModelList : IList<ISongViewModel>
         {
             private readonly IPlayerManager PlayerManager;
-            private readonly ITorreLor _translations;
+            private readonly ITranslations _translations;
 
-            public SongViewModelList(IPlayerManager playerManager, ITorreLor translations)
+            public SongViewModelList(IPlayerManager playerManager, ITranslations translations)
             {
                 PlayerManager = playerManager; _translations = translations;
             }
@@ -335,7 +335,7 @@ namespace SyreRa.Core
 
         private class TheOldestSongViewModel : ISongViewModel
         {
-            private readonly ITorreLor _translations;
+            private readonly ITranslations _translations;
             /// <summary>
             /// Live songs show the translated stream label; others show their start time as
             /// "HH:mm", or an empty string when no time is known.
@@ -358,7 +358,7 @@ namespace SyreRa.Core
 
             private ISong Song { get; }
 
-            public TheOldestSongViewModel(ISong song, ITorreLor translations)
+            public TheOldestSongViewModel(ISong song, ITranslations translations)
             {
                 _translations = translations;
                 Song = song;

@@ -21,7 +21,7 @@ namespace SyreRa.Core
         protected Settings Config;
         protected ITimeProvider TimeProvider;
         protected IList<IRadioViewModel> _radios;
-        protected ITorreLor _translations;
+        protected ITranslations _translations;
         private readonly ISocialFeedFactory _social;
         private readonly IEpgManager _epgManager;
         private readonly IRadiosAPI _radiosAPI;
@@ -44,7 +44,7 @@ namespace SyreRa.Core
             Settings settings,
             ITimeProvider timeProvider,
             IRTLStyles styles,
-            ITorreLor translations, IEpgManager epgManager, IRadiosAPI radiosAPI, IPlayerManager playerManager, ICIMAudienceManager audienceManager, IRTLAnalytics analytics, ICIMStreamManager streamManager)
+            ITranslations translations, IEpgManager epgManager, IRadiosAPI radiosAPI, IPlayerManager playerManager, ICIMAudienceManager audienceManager, IRTLAnalytics analytics, ICIMStreamManager streamManager)
 
         {
             RadioViewModelFactory = radioViewModelFactory;

@@ -13,7 +13,7 @@ namespace SyreRa.Core
     {
         private readonly IPlayerManager _playerManager;
 
-        private readonly ITorreLor _translations;
+        private readonly ITranslations _translations;
 
         private readonly ICIMAudienceManager _audienceManager;
 
@@ -32,7 +32,7 @@ namespace SyreRa.Core
         public Action Started { get; set; }
         public Action Stopped { get; set; }
 
-        public RadioViewModel(IPlayerManager playerManager, ITorreLor translations, ICIMAudienceManager audienceManager, IRTLStyles styles)
+        public RadioViewModel(IPlayerManager playerManager, ITranslations translations, ICIMAudienceManager audienceManager, IRTLStyles styles)
         {
             IsVideo = false;
             Styles = styles;
@@ -109,7 +109,7 @@ namespace SyreRa.Core
             {
                 return new RadioViewModel(
                     Dependency.Instance.Resolve<IPlayerManager>(),
-                    Dependency.Instance.Resolve<ITorreLor>(),
+                    Dependency.Instance.Resolve<ITranslations>(),
                     Dependency.Instance.Resolve<ICIMAudienceManager>(),
                     styles
                     )

@@ -17,7 +17,7 @@ namespace SyreRa.Core
         private readonly IPodcastViewModelFactory _podcastFactory;
         private readonly IVideoShowsRequest _sequencesRequest;
         private readonly ISequenceViewModelFactory _sequenceFactory;
-        private readonly ITorreLor _translations;
+        private readonly ITranslations _translations;
         private readonly IRadioSelectorViewModel _selectorViewModel;
         private readonly ICIMAudienceManager _audienceManager;
         private readonly IRTLAnalytics _analytics;
@@ -34,7 +34,7 @@ namespace SyreRa.Core
                      IVideoShowsRequest sequencesRequest,
                      ISequenceViewModelFactory sequenceFactory,
                      IRTLStyles styles,
-                     ITorreLor translations,
+                     ITranslations translations,
                      IRadioSelectorViewModel selectorViewModel,
                      ICIMAudienceManager audienceManager,
                      IRTLAnalytics analytics)

@@ -14,7 +14,7 @@ namespace SyreRa.Core
 		/// Settings are read in the base call before _settings is assigned, so they must not be
 		/// null.
 		/// </summary>
-		public SMSMessageViewModel(IMessageHolder messageHolder, ISettings settings, IRTLStyles styles, ITorreLor translations) : 
+		public SMSMessageViewModel(IMessageHolder messageHolder, ISettings settings, IRTLStyles styles, ITranslations translations) : 
 			base(messageHolder, styles, translations, string.Format(translations.Messages_SMS_Header, settings.Cost), -1, false)
 		{
 			_settings = settings;

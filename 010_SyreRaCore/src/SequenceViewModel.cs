@@ -25,9 +25,9 @@ namespace SyreRa.Core
         public IList<IPodcastViewModel> Items { get; private set; }
         public IPodcastViewModelFactory Factory;
 
-        private readonly ITorreLor _translations;
+        private readonly ITranslations _translations;
 
-        public SequenceViewModel(IPlayerManager playerManager, IVideoShowDetailsRequest request, IPodcastViewModelFactory factory, IRTLStyles styles, ITorreLor translations)
+        public SequenceViewModel(IPlayerManager playerManager, IVideoShowDetailsRequest request, IPodcastViewModelFactory factory, IRTLStyles styles, ITranslations translations)
         {
             this.PlayerManager = playerManager;
             Request = request;

@@ -10,7 +10,7 @@ namespace SyreRa.Core
         /// </summary>
         public ISequenceViewModel MakeSequenceViewModel(string showId, string title, string coverUrl)
         {
-            return new SequenceViewModel(Dependency.Instance.Resolve<IPlayerManager>(), Dependency.Instance.Resolve<IVideoShowDetailsRequest>(), Dependency.Instance.Resolve<IPodcastViewModelFactory>(), Dependency.Instance.Resolve<IRTLStyles>(), Dependency.Instance.Resolve<ITorreLor>())
+            return new SequenceViewModel(Dependency.Instance.Resolve<IPlayerManager>(), Dependency.Instance.Resolve<IVideoShowDetailsRequest>(), Dependency.Instance.Resolve<IPodcastViewModelFactory>(), Dependency.Instance.Resolve<IRTLStyles>(), Dependency.Instance.Resolve<ITranslations>())
             {
                 ShowId = showId,
                 Title = title,

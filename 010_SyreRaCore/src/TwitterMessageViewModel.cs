@@ -10,7 +10,7 @@ namespace SyreRa.Core
 	{
 		ISettings Settings;
 
-		public TwitterMessageViewModel(IMessageHolder messageHolder, ISettings settings, IRTLStyles styles, ITorreLor translations) : 
+		public TwitterMessageViewModel(IMessageHolder messageHolder, ISettings settings, IRTLStyles styles, ITranslations translations) : 
 			base(messageHolder, styles, translations, translations.Messages_Twitter_Header, 140, true)
 		{
 			this.Settings = settings;

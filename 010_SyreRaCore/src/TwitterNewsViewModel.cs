@@ -10,9 +10,9 @@ namespace SyreRa.Core
     public class TwitterNewsViewModel : PageSelectorViewModel, ITwitterNewsViewModel
     {
         public ISettings Settings;
-        ITorreLor _translations;
+        ITranslations _translations;
 
-        public TwitterNewsViewModel(ISettings settings, ITorreLor translations)
+        public TwitterNewsViewModel(ISettings settings, ITranslations translations)
         {
             Settings = settings;
             _translations = translations;

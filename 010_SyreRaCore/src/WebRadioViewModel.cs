@@ -19,7 +19,7 @@ namespace SyreRa.Core
 
 		public WebRadio.Model.WebRadio WebRadio { get; }
 
-		public WebRadioViewModel( WebRadio.Model.WebRadio radio, IPlayerManager playerManager, ITorreLor translations, ICIMAudienceManager audienceManager, IRTLStyles styles ) : base( playerManager, translations, audienceManager, styles )
+		public WebRadioViewModel( WebRadio.Model.WebRadio radio, IPlayerManager playerManager, ITranslations translations, ICIMAudienceManager audienceManager, IRTLStyles styles ) : base( playerManager, translations, audienceManager, styles )
 		{
 			IsVideo = false;
 			// Marks this as a web radio so lookups keyed by selection, such as stream and

@@ -15,7 +15,7 @@ namespace SyreRa.Core
 	/// </summary>
 	public class WebradioViewModel :  IWebradioViewModel
 	{	
-		ITorreLor _translations;
+		ITranslations _translations;
 		public IVideoShowDetailsRequest Request = null;
 		public IPodcastViewModelFactory Factory = null;
 		readonly IWebradio _radio;
@@ -31,7 +31,7 @@ namespace SyreRa.Core
 
 		public IList<IPodcastViewModel> Items  {get; private set;}
 
-		public WebradioViewModel (IPlayerManager playerManager, IVideoShowDetailsRequest request, IPodcastViewModelFactory factory, IRTLStyles styles, ITorreLor translations)
+		public WebradioViewModel (IPlayerManager playerManager, IVideoShowDetailsRequest request, IPodcastViewModelFactory factory, IRTLStyles styles, ITranslations translations)
 		{
 			PlayerManager = playerManager;
 			Request = request;

@@ -11,7 +11,7 @@ namespace SyreRa.Core
 		/// </summary>
 		public WebRadioViewModel MakeWebradioViewModel(IWebradio radio, string showId, string title, string coverUrl)
 		{
-			return new WebRadioViewModel((WebRadio.Model.WebRadio)radio, Dependency.Instance.Resolve<IPlayerManager>(), Dependency.Instance.Resolve<ITorreLor>(), Dependency.Instance.Resolve<ICIMAudienceManager>(), Dependency.Instance.Resolve<IRTLStyles>())
+			return new WebRadioViewModel((WebRadio.Model.WebRadio)radio, Dependency.Instance.Resolve<IPlayerManager>(), Dependency.Instance.Resolve<ITranslations>(), Dependency.Instance.Resolve<ICIMAudienceManager>(), Dependency.Instance.Resolve<IRTLStyles>())
 		{
 			Title = "X" + title
 		};

@@ -17,7 +17,7 @@ namespace SyreRa.Core
 
 		IWebradioViewModelFactory WebradioFactory;
 
-		ITorreLor Translations;
+		ITranslations Translations;
 		IPlayerManager _playerManager;
 
 		public IRTLStyles Styles { get; private set; }
@@ -31,7 +31,7 @@ namespace SyreRa.Core
 		public List<WebRadioViewModel> Webradios { get; private set; }
 
 		public WebradiosViewModel(IPlayerManager playerManager, IWebradiosRequest webradiosRequest, IWebradioViewModelFactory webradioFactory, IRTLStyles styles,
-			ITorreLor translations)
+			ITranslations translations)
 		{
 			_playerManager = playerManager;
 			WebradiosRequest = webradiosRequest;

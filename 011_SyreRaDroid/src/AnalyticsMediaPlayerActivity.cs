@@ -374,13 +374,13 @@ namespace SyreRa.Droid
         {
             public AdBreakState()
             {
-                _translations = Dependency.Instance.Resolve<ITorreLor>();
+                _translations = Dependency.Instance.Resolve<ITranslations>();
             }
 
             public IPulseAdBreak AdBreak { get; set; }
             public IPulseVideoAd CurrentAd { get; set; }
 
-            private ITorreLor _translations;
+            private ITranslations _translations;
             private IScheduledAction _adLabelTimer;
 
             public void OnStreamCompleted(AnalyticsMediaPlayerActivity self, int currentPositionInSeconds)

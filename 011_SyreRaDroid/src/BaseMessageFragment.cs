@@ -54,7 +54,7 @@ namespace SyreRa.Droid
         protected T ViewModel { get; set; }
         protected IRTLStyles Styles { get; private set; }
         protected IRTLFonts Fonts { get; private set; }
-        protected ITorreLor Translations { get; private set; }
+        protected ITranslations Translations { get; private set; }
 
         public override void OnAttach(Context context)
         {
@@ -92,7 +92,7 @@ namespace SyreRa.Droid
 
             Styles = Dependency.Instance.Resolve<IRTLStyles>();
             Fonts = Dependency.Instance.Resolve<IRTLFonts>();
-            Translations = Dependency.Instance.Resolve<ITorreLor>();
+            Translations = Dependency.Instance.Resolve<ITranslations>();
         }
 
         protected virtual void SetupVisuals(View root)

@@ -85,7 +85,7 @@ namespace SyreRa.Droid
             var blocked = app.ShouldBlockVersion(version);
             if (!blocked && !app.ShouldWarnVersion(version))
                 return;
-            var translations = Dependency.Instance.Resolve<ITorreLor>();
+            var translations = Dependency.Instance.Resolve<ITranslations>();
             new Android.App.AlertDialog.Builder(this)
                 .SetTitle(translations.Common_Warning)
                 .SetMessage(translations.Common_Error_Version)

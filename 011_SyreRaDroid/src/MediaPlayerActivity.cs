@@ -544,7 +544,7 @@ namespace SyreRa.Droid
 		{
 			try
 			{
-				ITorreLor translations = Dependency.Instance.Resolve<ITorreLor>();
+				ITranslations translations = Dependency.Instance.Resolve<ITranslations>();
 				new AlertDialog.Builder(this, Resource.Style.Theme_AppCompat_Light_Dialog_Alert)
 					.SetTitle(translations.Common_Error_Generic)
 					.SetMessage(translations.Common_Error_No_Data)

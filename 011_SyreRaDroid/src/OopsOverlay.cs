@@ -33,7 +33,7 @@ namespace SyreRa.Droid
         /// </summary>
         private void Initialize()
         {
-            var translations = Dependency.Instance.Resolve<ITorreLor>();
+            var translations = Dependency.Instance.Resolve<ITranslations>();
             var styles = Dependency.Instance.Resolve<IRTLStyles>();
 
             Orientation = Orientation.Vertical;

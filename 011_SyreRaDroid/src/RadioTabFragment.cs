@@ -12,7 +12,7 @@ namespace SyreRa.Droid
     {
         protected override void OnCreateTabs() {
 
-            ITorreLor translations = Dependency.Instance.Resolve<ITorreLor>();
+            ITranslations translations = Dependency.Instance.Resolve<ITranslations>();
             AddTab(translations.Tab_Live_Title, typeof(RadioLiveNavigatorFragment));
             AddTab(translations.Media_Webradios_Title, typeof(WebradiosNavigatorFragment));
             AddTab(translations.Tab_Replay_Title, typeof(RadioReplayNavigatorFragment));

@@ -25,7 +25,7 @@ namespace SyreRa.Droid
         {
             base.OnCreateView(v);
 
-            var translations = Dependency.Instance.Resolve<ITorreLor>();
+            var translations = Dependency.Instance.Resolve<ITranslations>();
             // Used by both the layout manager and the spacing decoration so the grid and its gaps
             // stay in step.
             var spanCount = 2;

@@ -33,7 +33,7 @@ namespace WelleNo.Droid.Tests
             JavaServices.JavaServices.Install();
             AndroidHost.Start(typeof(WelleNoApplication).Assembly);
             var home = Home;
-            var loading = PelnoLia.Framework.DependencyInjection.Dependency.Instance.Resolve<SyreRa.Core.ITorreLor>().Common_Loading;
+            var loading = PelnoLia.Framework.DependencyInjection.Dependency.Instance.Resolve<SyreRa.Core.ITranslations>().Common_Loading;
             StartSong = Eventually(() => home.FindViewById<TextView>(Id.ArtistLabel).Text, t => !string.IsNullOrEmpty(t) && t != loading);
         }
 

@@ -117,7 +117,7 @@ namespace WelleNo.Droid.Tests
                 Open((streams, ad) => streams.OpenVideo(app.Server.BaseUrl + "/video/none/master.m3u8", ad));
                 var player = Player();
                 var dialog = AppFixture.Eventually(() => AndroidHost.Dialogs.FirstOrDefault(), d => d != null);
-                var ok = Dependency.Instance.Resolve<ITorreLor>().Common_Ok;
+                var ok = Dependency.Instance.Resolve<ITranslations>().Common_Ok;
                 AndroidHost.Run(() => Views(dialog.View).OfType<Button>().First(b => b.Text == ok).PerformClick());
                 Assert.IsType<WelleNoHomeActivity>(AppFixture.Eventually(() => AndroidHost.CurrentActivity, a => a is WelleNoHomeActivity));
                 Assert.Empty(AndroidHost.Dialogs);

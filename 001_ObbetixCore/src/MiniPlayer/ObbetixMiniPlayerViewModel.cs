@@ -16,7 +16,7 @@ namespace Obbetix.Core.MiniPlayer
             IPlayerManager playerManager,
             IPlaylistAppearance playlistApperance,
             IRTLStyles styles,
-            ITorreLor translations,
+            ITranslations translations,
             IRadioSelectorViewModel selectorViewModel
             ) : base(
                 playerManager,

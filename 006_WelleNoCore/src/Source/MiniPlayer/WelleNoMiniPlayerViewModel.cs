@@ -9,7 +9,7 @@ namespace WelleNo.Core.Source.MiniPlayer
     {
         public WelleNoMiniPlayerViewModel(IPlayerManager playerManager,
 	IPlaylistAppearance playlistApperance,
-	IRTLStyles styles, ITorreLor translations,
+	IRTLStyles styles, ITranslations translations,
 	IRadioSelectorViewModel selectorViewModel) : base(playerManager, playlistApperance, styles, translations, selectorViewModel) { }
 
     }

@@ -3,7 +3,7 @@ namespace SyreRa.Core
     /// <summary>
     /// Localised UI strings; each property is one text key.
     /// </summary>
-    public interface ITorreLor
+    public interface ITranslations
     {
         /// <summary>
         /// Names follow an Area_Subject pattern such as Common_Error_Generic, so new keys should
