@@ -27,7 +27,7 @@ namespace SyreRa.Core
             {
                 return PlayerManager.CurrentSong == null
                     ? null
-                    : new TheOldestSongViewModel(PlayerManager.CurrentSong, _translations);
+                    : new PlaylistSongViewModel(PlayerManager.CurrentSong, _translations);
             }
         }
 
@@ -274,7 +274,7 @@ namespace SyreRa.Core
                     var item = PlayerManager.SongsPlayed[index];
                     item.IsLive = index == PlayerManager.SongsPlayed.Count - 1;
 
-                    return new TheOldestSongViewModel(item, _translations);
+                    return new PlaylistSongViewModel(item, _translations);
                 }
                 set { throw new InvalidOperationException("Can't modify the queue"); }
             }
@@ -333,7 +333,7 @@ namespace SyreRa.Core
             }
         }
 
-        private class TheOldestSongViewModel : ISongViewModel
+        private class PlaylistSongViewModel : ISongViewModel
         {
             private readonly ITranslations _translations;
             /// <summary>
@@ -358,7 +358,7 @@ namespace SyreRa.Core
 
             private ISong Song { get; }
 
-            public TheOldestSongViewModel(ISong song, ITranslations translations)
+            public PlaylistSongViewModel(ISong song, ITranslations translations)
             {
                 _translations = translations;
                 Song = song;
