@@ -372,10 +372,9 @@ namespace SyreRa.Core
             _newRadio = selection;
             _newStream = streamUrl;
 
-            // True when the requested URL equals the previous one, i.e. when the stream did NOT
-            // change; the name reads the other way. When true, the stop event for the outgoing
-            // stream is skipped below.
-            var didChangeStreamTiwStreamUrl = _previousStream == streamUrl;
+            // True when the requested URL equals the previous one, i.e. when the stream did not
+            // change. When true, the stop event for the outgoing stream is skipped below.
+            var isSameStreamUrl = _previousStream == streamUrl;
             // The previous stream is captured before CurrentStreamUrl is overwritten further down,
             // so OnPlayProcessed can compare old and new streams.
             _previousStream = CurrentStreamUrl;
@@ -387,7 +386,7 @@ namespace SyreRa.Core
             var isPlayerStopped = false;
 
             // If we're not starting for the first time, stop the current (and previous) CIM supported stream
-            if (_isFirstTimeLaunch == false && didChangeStreamTiwStreamUrl == false)
+            if (_isFirstTimeLaunch == false && isSameStreamUrl == false)
             {
                 isPlayerStopped = true;
                 TrackPlayerStopped();
