@@ -38,7 +38,7 @@ namespace SyreRa.Droid
         }
 
         public SequenceViewHolder(View itemView, Action<int, SequenceViewHolder> onClick, IRTLStyles styles)
-            : this(itemView, (Action<ISequenceViewModel>)null)
+            : this(itemView, null)
         {
             itemView.Click += (s, e) => onClick?.Invoke(LayoutPosition, this);
         }

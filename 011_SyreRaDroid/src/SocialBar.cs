@@ -53,8 +53,8 @@ namespace SyreRa.Droid
 			{
 				var button = MakeButton(feed, grayscale);
 
-				var layout = new LayoutParams(0, -1, 1.0f);
-				((MarginLayoutParams)layout).SetMargins(1, 1, 1, 1);
+				var layout = new LayoutParams(0, LayoutParams.MatchParent, 1.0f);
+				layout.SetMargins(1, 1, 1, 1);
 				button.LayoutParameters = layout;
 						  
 				AddView(button);
