@@ -2,7 +2,7 @@
 // every loaded assembly that uses Mono.Android may hold a Resource designer class (ids by kind and
 // name: Resource.Layout.x, Resource.Id.y ...) and embedded files named "Resources/<kind>/<file>"
 // (layout XML, values XML with strings, colours and dimensions, drawable images). The app
-// projects embed their Resources folder that way (see 011_SyreRaDroid/SyreRa.Droid.csproj).
+// projects embed their Resources folder that way (see SyreRa.Droid/SyreRa.Droid.csproj).
 using System;
 using System.Collections.Generic;
 using System.Globalization;

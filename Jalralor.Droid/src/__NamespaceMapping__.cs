@@ -1,5 +1,5 @@
 // The internal JNI marshalling delegate types this assembly's bindings use (each binding assembly
-// declares its own, as 002, 003 and 004 do).
+// declares its own, as Welrania.Droid, Com.Cybetor.Sdk and IcePlayer.Android do).
 using System;
 
 internal delegate IntPtr _JniMarshal_PPIL_L (IntPtr jnienv, IntPtr klass, int p0, IntPtr p1);

@@ -1,5 +1,5 @@
 // The internal JNI marshalling delegate types this assembly's bindings use (each binding assembly
-// declares its own, as 002 and 004 do).
+// declares its own, as Welrania.Droid and IcePlayer.Android do).
 using System;
 
 internal delegate void _JniMarshal_PPI_V (IntPtr jnienv, IntPtr klass, int p0);
