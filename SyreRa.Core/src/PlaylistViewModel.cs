@@ -100,15 +100,17 @@ namespace SyreRa.Core
             _translations = translations;
             _selectorViewModel = selectorViewModel;
 
+            // The shared player holds this view model only through relays, so one that its screen
+            // drops is collected (see the finalizer) and stops hearing the player.
             if (PlayerManager != null)
             {
-                PlayerManager.Buffering += HandleBuffering;
-                PlayerManager.Started += HandleStarted;
-                PlayerManager.Stopped += HandleStopped;
-                PlayerManager.Error += HandleError;
-                PlayerManager.NewSong += HandleNewSong;
-                PlayerManager.PlayRequested += HandlePlayRequest;
-                PlayerManager.OnAdvertising += HandleAdvertising;
+                new PlayerEventRelay<PlaylistViewModel, EventArgs>(this, (vm, s, e) => vm.HandleBuffering(s, e), r => playerManager.Buffering += r.Relay, r => playerManager.Buffering -= r.Relay);
+                new PlayerEventRelay<PlaylistViewModel, EventArgs>(this, (vm, s, e) => vm.HandleStarted(s, e), r => playerManager.Started += r.Relay, r => playerManager.Started -= r.Relay);
+                new PlayerEventRelay<PlaylistViewModel, EventArgs>(this, (vm, s, e) => vm.HandleStopped(s, e), r => playerManager.Stopped += r.Relay, r => playerManager.Stopped -= r.Relay);
+                new PlayerEventRelay<PlaylistViewModel, EventArgs>(this, (vm, s, e) => vm.HandleError(s, e), r => playerManager.Error += r.Relay, r => playerManager.Error -= r.Relay);
+                new PlayerEventRelay<PlaylistViewModel, NewSongEventArgs>(this, (vm, s, e) => vm.HandleNewSong(s, e), r => playerManager.NewSong += r.Relay, r => playerManager.NewSong -= r.Relay);
+                new PlayerEventRelay<PlaylistViewModel, EventArgs>(this, (vm, s, e) => vm.HandlePlayRequest(s, e), r => playerManager.PlayRequested += r.Relay, r => playerManager.PlayRequested -= r.Relay);
+                new PlayerEventRelay<PlaylistViewModel, AdvertisingEventArgs>(this, (vm, s, e) => vm.HandleAdvertising(s, e), r => playerManager.OnAdvertising += r.Relay, r => playerManager.OnAdvertising -= r.Relay);
                 Songs = new SongViewModelList(PlayerManager, translations);
             }
         }
@@ -121,15 +123,18 @@ namespace SyreRa.Core
         {
             await _selectorViewModel.LoadAsync();
             await PlayerManager.Activate();
+            _activated = true;
         }
 
+        private bool _activated;
+
         /// <summary>
-        /// The finalizer deactivates the player because the event subscriptions are never removed,
-        /// so the instance only gets here once the player no longer references it.
+        /// Runs once the view model is dropped (the player holds it only through relays), and
+        /// gives back the activation that PrepareAsync took; one never prepared has none to give.
         /// </summary>
         ~PlaylistViewModel()
         {
-            if (PlayerManager != null)
+            if (PlayerManager != null && _activated)
             {
                 PlayerManager.Deactivate();
             }

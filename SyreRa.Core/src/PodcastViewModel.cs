@@ -54,17 +54,17 @@ namespace SyreRa.Core
             CurrentProgression = "00:00";
             MaxDuration = "00:00";
 
-            // Handlers are attached to the shared player and never detached, so every instance
-            // keeps receiving its events.
+            // The shared player holds each episode only through relays, so the episodes of a list
+            // that a reload replaced are collected and stop hearing its events.
             if (PlayerManager != null)
             {
-                PlayerManager.Buffering += HandleBuffering;
-                PlayerManager.Started += HandleStarted;
-                PlayerManager.Stopped += HandleStopped;
-                PlayerManager.Error += HandleError;
-                PlayerManager.PlayRequested += HandlePlayRequest;
-                PlayerManager.OnPlayerCurrentPosition += OnPlayerCurrentPositionUpdated;
-                PlayerManager.OnPlayerMaxPosition += OnPlayerMaxPositionUpdated;
+                new PlayerEventRelay<PodcastViewModel, EventArgs>(this, (vm, s, e) => vm.HandleBuffering(s, e), r => playerManager.Buffering += r.Relay, r => playerManager.Buffering -= r.Relay);
+                new PlayerEventRelay<PodcastViewModel, EventArgs>(this, (vm, s, e) => vm.HandleStarted(s, e), r => playerManager.Started += r.Relay, r => playerManager.Started -= r.Relay);
+                new PlayerEventRelay<PodcastViewModel, EventArgs>(this, (vm, s, e) => vm.HandleStopped(s, e), r => playerManager.Stopped += r.Relay, r => playerManager.Stopped -= r.Relay);
+                new PlayerEventRelay<PodcastViewModel, EventArgs>(this, (vm, s, e) => vm.HandleError(s, e), r => playerManager.Error += r.Relay, r => playerManager.Error -= r.Relay);
+                new PlayerEventRelay<PodcastViewModel, EventArgs>(this, (vm, s, e) => vm.HandlePlayRequest(s, e), r => playerManager.PlayRequested += r.Relay, r => playerManager.PlayRequested -= r.Relay);
+                new PlayerEventRelay<PodcastViewModel, int>(this, (vm, s, value) => vm.OnPlayerCurrentPositionUpdated(value), r => playerManager.OnPlayerCurrentPosition += r.Relay, r => playerManager.OnPlayerCurrentPosition -= r.Relay);
+                new PlayerEventRelay<PodcastViewModel, int>(this, (vm, s, value) => vm.OnPlayerMaxPositionUpdated(value), r => playerManager.OnPlayerMaxPosition += r.Relay, r => playerManager.OnPlayerMaxPosition -= r.Relay);
             }
         }
 

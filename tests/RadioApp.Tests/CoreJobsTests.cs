@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Net.Http;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Collections.Concurrent;
 using System.Threading.Tasks;
@@ -219,7 +220,22 @@ namespace RadioApp.Tests
             var songs = await Eventually(() => playlist.Songs.Select(s => s.Title).ToList(), titles => titles.Count == 3);
             Assert.Equal(new[] { "Papaoutai", "Tilted", "Balance ton quoi" }, songs);
             Assert.Equal("Balance ton quoi", station.Resolve<IPlayerManager>().CurrentSong.Title);
+
+            // A mini player that a screen resolves and drops is not kept by the player.
+            var dropped = Dropped(() => station.Resolve<IMiniPlayerViewModel>());
+            Collect();
+            Assert.False(dropped.IsAlive);
         });
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        static WeakReference Dropped(Func<object> make) => new WeakReference(make());
+
+        static void Collect()
+        {
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+            GC.Collect();
+        }
 
         async Task<string> PlayLive(IPlayerManager player, ConnectionType network)
         {
@@ -296,6 +312,16 @@ namespace RadioApp.Tests
             Assert.Equal(new[] { "Le Réveil du mardi", "Le Mix du lundi" }, replays.Items.Select(p => p.Title));
             await replays.SelectSequence(0);
             Assert.Equal(new[] { "Le Réveil du lundi", "Le Réveil du mardi" }, replays.Items.Select(p => p.Title));
+
+            // A reload's episodes hear the player; the ones it replaced are no longer kept by it.
+            var replaced = new WeakReference(replays.Items[0]);
+            await replays.LoadDataAsync();
+            Collect();
+            Assert.False(replaced.IsAlive);
+            int max = 0;
+            replays.Items[0].MaxPositionUpdated = value => max = value;
+            ((IIcePlayerListener)station.Resolve<IPlayerManager>()).PlayerMaxPosition(600);
+            Assert.Equal(600, max);
         }
 
         [Fact]
