@@ -153,6 +153,14 @@ namespace SyreRa.Droid
             var isPlaying = item.IsPlaying;
             TogglePodcastControlVisibility(!isPlaying);
 
+            // The row follows its episode's player events, and a drag of its seek bar seeks it.
+            item.Buffering = HandleBuffering;
+            item.Started = HandleStarted;
+            item.Paused = HandlePaused;
+            item.MaxPositionUpdated = HandlePlayerMaxPosition;
+            item.CurrentPositionUpdated = HandlePlayerCurrentPosition;
+            seekBar.SeekTo = item.SeekTo;
+
             DescView.Text = GetSubTitle(item);
             // The font set in the constructor is overridden here on each bind, so the small font
             // always wins.

@@ -9,6 +9,7 @@ using Android.Views;
 using Android.Widget;
 using AndroidX.Fragment.App;
 using PelnoLia.Framework.Core;
+using PelnoLia.Framework.Colors;
 using PelnoLia.Framework.Core.Fonts;
 using PelnoLia.Framework.DependencyInjection;
 using SyreRa.Core;
@@ -59,8 +60,9 @@ namespace SyreRa.Droid.Tests
         public void Setup(IDependencyInjector injector)
         {
             var font = new CrossPlatformFont("Roboto", 14);
-            var fonts = Fake<IRTLFonts>.Create(new Dictionary<string, object> { ["Medium"] = font, ["Large"] = font });
-            injector.RegisterSingletonFromInstance(Fake<IRTLStyles>.Create(new Dictionary<string, object> { ["Fonts"] = fonts }));
+            var fonts = Fake<IRTLFonts>.Create(new Dictionary<string, object> { ["Medium"] = font, ["Large"] = font, ["Small"] = font });
+            var colors = Fake<IRTLColors>.Create(new Dictionary<string, object> { ["DarkTheme"] = new CrossPlatformColor(0, 0, 0), ["Text"] = new CrossPlatformColor(0, 0, 0) });
+            injector.RegisterSingletonFromInstance(Fake<IRTLStyles>.Create(new Dictionary<string, object> { ["Fonts"] = fonts, ["Colors"] = colors }));
             injector.RegisterSingletonFromInstance(Fake<IMediaStreamController>.Create());
             var radio = Fake<IRadioViewModel>.Create(new Dictionary<string, object>
             {
@@ -95,6 +97,28 @@ namespace SyreRa.Droid.Tests
                 Assert.Equal("Écouter", view.FindViewById<Button>(Resource.Id.btListen).Text);
                 Assert.Equal(ViewStates.Gone, view.FindViewById<Button>(Resource.Id.btWatch).Visibility);
                 Assert.Equal("@drawable/placeholder", view.FindViewById<ImageView>(Resource.Id.ivImage).ImageSource);
+            });
+        }
+
+        [Fact]
+        public void PodcastRowFollowsItsEpisodesPlayerAndSeeksIt()
+        {
+            Dependency.Initialize(new AutofacInjector(), new LiveItemServices());
+            var episode = new PodcastViewModel(Fake<IPlayerManager>.Create()) { Title = "Le Réveil du lundi" };
+
+            AndroidHost.Run(() =>
+            {
+                var row = LayoutInflater.From(Application.Context).Inflate(Resource.Layout.item_replay_latest, null);
+                new PodcastViewHolder(row, _ => { }).Bind(episode, 0);
+
+                episode.Started?.Invoke();
+                episode.MaxPositionUpdated?.Invoke(600);
+                episode.CurrentPositionUpdated?.Invoke(42);
+
+                var seekBar = row.FindViewById<PlayerControllerSeekbar>(Resource.Id.pbSeekBar);
+                Assert.Equal(PlayPauseButton.State.Playing, row.FindViewById<PlayPauseButton>(Resource.Id.btnPlayIcon).CurrentState);
+                Assert.Equal((600, 42), (seekBar.Max, seekBar.Progress));
+                Assert.Equal<Action<int>>(episode.SeekTo, seekBar.SeekTo);
             });
         }
     }
