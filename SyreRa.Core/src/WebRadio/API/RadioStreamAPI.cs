@@ -1,4 +1,5 @@
 using Plugin.Settings.Abstractions;
+using System.Threading.Tasks;
 
 namespace SyreRa.Core.WebRadio.API
 {
@@ -6,9 +7,18 @@ namespace SyreRa.Core.WebRadio.API
     {
         public RadioStreamAPI(ISimpleHttpClient httpClient, ISettings settings) : base(httpClient, settings)
         {
-            // The placeholder text is sent as written. Nothing in this class replaces it with a
-            // real radio ID.
+            // The path names no radio until a request for one fills in its ID.
             PATH = "radio/[RADIO_ID]/stream.m3u";
+        }
+
+        /// <summary>
+        /// Like the other web-radio calls, this sets the shared PATH, here to the given radio's
+        /// stream list.
+        /// </summary>
+        public Task<ISimpleHttpResponse> GetStreamAsync(Model.WebRadio radio)
+        {
+            PATH = "radio/" + radio.ID + "/stream.m3u";
+            return ExecuteAsync();
         }
     }
 }
